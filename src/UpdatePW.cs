@@ -1,0 +1,50 @@
+using MySql.Data.MySqlClient;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.IO;
+using AnimeYuGiOhCardMaker.My;
+
+namespace AnimeYuGiOhCardMaker
+{
+    public class UpdatePW : Cred
+    {
+        public UpdatePW()
+        {
+
+        }
+
+        public void Main(string email, string hp)
+        {
+            try
+            {
+                connectDB(); // connect to databse
+                object css = this.css(); // call random generator
+                object csh = this.csh(hp, Conversions.ToString(css)); // call hash generator
+                dbcomm = dbconn.CreateCommand(); // create command
+                dbcomm.CommandText = string.Format("UPDATE `Acc` SET hashpwd=@p, ss=@s WHERE email=@e"); // set new password
+                dbcomm.Parameters.AddWithValue("@p", csh); // hash
+                dbcomm.Parameters.AddWithValue("@s", css); // salt
+                dbcomm.Parameters.AddWithValue("@e", email);
+                dbcomm.ExecuteNonQuery(); // execute non query mysql command
+                css = null;
+                csh = null;
+                File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
+                File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + hp); // save credentials as aygo.cred
+                Interaction.MsgBox("Password changed successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
+
+                dbconn.Close();
+            }
+            catch (Exception ex)
+            {
+                dbconn.Close();
+            }
+        }
+
+    }
+
+
+
+}

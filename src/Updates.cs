@@ -1,0 +1,96 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.IO;
+using System.Net;
+
+namespace AnimeYuGiOhCardMaker
+{
+	internal static class Updates
+	{
+		public static void CheckForUpdates()
+		{
+			// Both files live under Documents\AYGO\Configs. File.WriteAllText does not create that
+			// folder.
+			var dir = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdatePreferences.aygo";
+			var day = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdateDay.aygo";
+
+			if (!File.Exists(day))
+			{
+				File.WriteAllText(day, "Monday");
+			}
+
+			if (File.Exists(dir))
+			{
+				// "Always" checks on every call. "Once a week" checks only when the stored day
+				// name equals today's, e.g. "Monday". Any other value never checks.
+				if (File.ReadAllText(dir) != "Always")
+				{
+					if (File.ReadAllText(dir) == "Once a week" & File.ReadAllText(day).ToString() == My.MyProject.Computer.Clock.LocalTime.DayOfWeek.ToString())
+					{
+						Check(true);
+					}
+				}
+				else
+				{
+					Check(true);
+				}
+			}
+			else
+			{
+				// A missing preference file is created with "Once a day", and this run checks.
+				File.WriteAllText(dir, "Once a day");
+				Check(true);
+			}
+		}
+
+		/// <summary>
+		/// Repeats until a check succeeds or the user declines the retry prompt.
+		/// </summary>
+		public static void Check(bool tester = false)
+		{
+			while (true)
+			{
+				try
+				{
+					ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+					HttpWebRequest request;
+					if (tester)
+					{
+						request = (HttpWebRequest)HttpWebRequest.Create(Urls.VersionTester);
+					}
+					else
+					{
+						request = (HttpWebRequest)HttpWebRequest.Create(Urls.Version);
+					}
+
+					HttpWebResponse webResponse = (HttpWebResponse)request.GetResponse();
+					StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
+
+					string versionOnline = streamReader.ReadToEnd();
+					string currentVersion = Application.ProductVersion;
+					// This is a plain ordinal string comparison, so "1.2.1" against "1.2.0" shows
+					// the notice. Any extra characters in the response are compared too.
+					if (string.CompareOrdinal(versionOnline, currentVersion) > 0)
+					{
+						NewDesign notifyIconCls = new NewDesign();
+						notifyIconCls.NotifyIcon1.ShowBalloonTip(3000, "Update Available!", "Click Here to download it", ToolTipIcon.Info);
+					}
+
+					break;
+				}
+				catch (Exception e)
+				{
+					var errorMessage = "An error occured while trying to check for updates:\r\n" + e.Message + "\r\nTry again?";
+					if (Interaction.MsgBox(errorMessage, MsgBoxStyle.YesNo, "Error 006") == MsgBoxResult.Yes)
+					{
+						continue;
+					}
+
+					break;
+				}
+			}
+		}
+	}
+}
