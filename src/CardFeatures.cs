@@ -758,9 +758,9 @@ namespace AnimeYuGiOhCardMaker
                     My.MyProject.Forms.NewDesign.DEFText.Location = new Point(defLoc.X, defLoc.Y + 2);
                     My.MyProject.Forms.NewDesign.Link_Markers.Visible = true;
                     // Clears DEF content entered under the previous kind before
-                    // Link.InitiateLink(true) runs.
+                    // InitialiseLink.InitiateLink(true) runs.
                     My.MyProject.Forms.NewDesign.DEFText.Clear();
-                    Link.InitiateLink(true);
+                    InitialiseLink.InitiateLink(true);
                 }
             }
             else
@@ -785,7 +785,7 @@ namespace AnimeYuGiOhCardMaker
                     // DEF text is not cleared on the way out, so whatever was typed in link mode
                     // remains.
                     My.MyProject.Forms.NewDesign.Link_Markers.Visible = false;
-                    Link.InitiateLink(false);
+                    InitialiseLink.InitiateLink(false);
                 }
             }
             // Repaints DEFText at once in every case, including when neither branch changed

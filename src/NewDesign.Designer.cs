@@ -546,4 +546,13 @@ public partial class NewDesign : Form
 
     [DllImport("user32", EntryPoint = "GetWindowRect", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
     private static extern int GetWindowRect(IntPtr hwnd, ref NewDesign.RECT lpRect);
+
+    // TODO(layout)
+    private void InitializeComponent()
+    {
+    }
+
+    internal virtual CheckBox OptnDarkMode { get { return _OptnDarkMode; } set { _OptnDarkMode = value; } }
+
+    internal virtual CardsList CardsList1 { get { return _CardsList1; } set { _CardsList1 = value; } }
 }

@@ -153,5 +153,254 @@ namespace AnimeYuGiOhCardMaker
                 base.Dispose(disposing);
             }
         }
+    
+        // TODO(handlers): bodies
+        private void Btn_Lvl1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Lvl13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lvl_norm_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lvl_xyz_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lvl_neg_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Earth_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Water_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Fire_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Wind_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Dark_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Light_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Divine_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ATKText_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void DEFText_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void BlueText_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void RedText_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Symbols_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ColourSwatches_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_ColorPick_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Reset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CardImage_ChooseImage(object sender, EventArgs e)
+        {
+        }
+
+        private void AddIcon_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void AddIcon_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void CustomCard_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LinkList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Link_Markers_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Save_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Load_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_ExportCard_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Screenshot_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Library_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CardBack_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_FAQ_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_Feedback_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void NotifyIcon1_BalloonTipClicked(object sender, EventArgs e)
+        {
+        }
+
+        private void CheckUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBox1_MouseClick(object sender, EventArgs e)
+        {
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Btn_ResetCard_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void NewDesign_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void AddIcon_MouseLeave(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void AddIcon_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void CardImage_ChooseImage2(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ColourSwatches_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void NewDesign_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void NewDesign_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void NewDesign_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void SetImgOpacity(Image img, float opacity)
+        {
+        }
     }
 }

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace AnimeYuGiOhCardMaker
+{
+    public partial class LoginForm : Form
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace AnimeYuGiOhCardMaker
+{
+    // TODO(accounts)
+    public class chkEmail
+    {
+        public bool Check(string email)
+        {
+            return false;
+        }
+    }
+}
