@@ -552,7 +552,17 @@ public partial class NewDesign : Form
     {
     }
 
-    internal virtual CheckBox OptnDarkMode { get { return _OptnDarkMode; } set { _OptnDarkMode = value; } }
+    internal virtual CheckBox OptnDarkMode
+    {
+        get { return _OptnDarkMode; }
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged -= CheckBox1_CheckedChanged_1;
+            _OptnDarkMode = value;
+            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged += CheckBox1_CheckedChanged_1;
+        }
+    }
 
-    internal virtual CardsList CardsList1 { get { return _CardsList1; } set { _CardsList1 = value; } }
+    internal virtual CardsList CardsList1 { get { return _CardsList1; } [MethodImpl(MethodImplOptions.Synchronized)] set { _CardsList1 = value; } }
 }
