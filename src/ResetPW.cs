@@ -1,13 +1,36 @@
+using System;
+using System.Net.Mail;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace AnimeYuGiOhCardMaker
 {
-    // TODO(accounts)
     public static class ResetPW
     {
         public static int numb;
 
+        /* mails a 7 digit reset code, as Cred.SendEmail mails the confirmation code */
         public static bool Send(string email)
         {
-            return false;
+            var meshhh = new MailMessage();
+            var smtp = new SmtpClient("smtp.gmail.com");
+            numb = Conversions.ToInteger(new Cred().RandomNum()); // 7 digits
+
+            try
+            {
+                meshhh.Subject = "AYGOCM Password Reset";
+                meshhh.To.Add(email);
+                meshhh.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
+                meshhh.Body = "Dear " + My.MySettingsProperty.Settings.Username + ", " + "\r\n" + "\r\n" + "Use this code to reset your password for Anime Yu-Gi-Oh! Card Maker:" + "\r\n" + numb;
+                smtp.EnableSsl = true;
+                smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", "EMAIL_APP_PASSWORD");
+                smtp.Port = Conversions.ToInteger("587");
+                smtp.Send(meshhh);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
         }
     }
 }

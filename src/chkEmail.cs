@@ -1,11 +1,12 @@
+using System.Text.RegularExpressions;
+
 namespace AnimeYuGiOhCardMaker
 {
-    // TODO(accounts)
     public class chkEmail
     {
         public bool Check(string email)
         {
-            return false;
+            return Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$"); // name@domain.tld
         }
     }
 }
