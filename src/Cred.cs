@@ -153,6 +153,7 @@ namespace AnimeYuGiOhCardMaker
         public void loginDB(string email, string pwd, bool autoLogin) // declare loginDB as function
         {
             bool loggedin = true;
+            Settings.Default.LoggedIn = false; // kept from the last run until this sign-in says otherwise
 
             try // attempt
             {
@@ -210,7 +211,7 @@ namespace AnimeYuGiOhCardMaker
             dbcomm.Parameters.Clear();
             dbcomm.Parameters.AddWithValue("@e", email);
             object isBanned = dbcomm.ExecuteScalar();
-            if (Operators.ConditionalCompareObjectEqual(isBanned, 1, false))
+            if (isBanned is object) // a row of a banned account
             {
                 Settings.Default.isBanned = true;
             }
