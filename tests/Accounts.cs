@@ -30,6 +30,12 @@ namespace AnimeYuGiOhCardMaker.Tests
             return ("u" + id, "u" + id + "@mail.example");
         }
 
+        /// <summary>A tester code no earlier run has taken, in the form txtCode's mask takes.</summary>
+        public static string NewCode()
+        {
+            return "T" + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpperInvariant() + "-CODE-" + DateTime.Now.ToString("HHmm-ssff");
+        }
+
         /// <summary>The program as it starts: no forms yet, nobody signed in, no aygo.cred.</summary>
         public static void Start()
         {
