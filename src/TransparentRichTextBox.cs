@@ -24,13 +24,14 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         protected override void OnGotFocus(EventArgs e)
         {
-            HideCaret((int)Handle);
+            // user32 exists only on Windows; elsewhere the caret stays as it is.
+            try { HideCaret((int)Handle); } catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
             base.OnGotFocus(e);
         }
 
         protected override void OnLostFocus(EventArgs e)
         {
-            ShowCaret((int)Handle);
+            try { ShowCaret((int)Handle); } catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
             base.OnLostFocus(e);
         }
 
@@ -40,9 +41,11 @@ namespace AnimeYuGiOhCardMaker
             {
                 System.Windows.Forms.CreateParams createParams = base.CreateParams;
                 // Loading msftedit.dll registers the RICHEDIT50W window class. If the load fails,
-                // the base class and styles are kept unchanged. The getter runs every time the
-                // window handle is created.
-                if (LoadLibrary("msftedit.dll") != (IntPtr)0)
+                // the base class and styles are kept unchanged, as they are where kernel32 does not
+                // exist. The getter runs every time the window handle is created.
+                IntPtr library = IntPtr.Zero;
+                try { library = LoadLibrary("msftedit.dll"); } catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
+                if (library != (IntPtr)0)
                 {
                     // 32 (0x20) is the Win32 WS_EX_TRANSPARENT extended style. It is added with a
                     // bitwise OR so the existing extended styles are kept.
