@@ -12,6 +12,8 @@ server {
     ssl_certificate_key $state/server.key;
     root $state/www/\$site;
     default_type text/plain;
+    # The news page (changelog.example/html/news) has no extension and is HTML.
+    location /html/ { default_type text/html; }
 }
 CONF
 rm -f /etc/nginx/sites-enabled/default
