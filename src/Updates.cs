@@ -39,8 +39,8 @@ namespace AnimeYuGiOhCardMaker
 			}
 			else
 			{
-				// A missing preference file is created with "Once a day", and this run checks.
-				File.WriteAllText(dir, "Once a day");
+				// A missing preference file is created with "Always", and this run checks.
+				File.WriteAllText(dir, "Always");
 				Check(true);
 			}
 		}
@@ -74,7 +74,7 @@ namespace AnimeYuGiOhCardMaker
 					// the notice. Any extra characters in the response are compared too.
 					if (string.CompareOrdinal(versionOnline, currentVersion) > 0)
 					{
-						NewDesign notifyIconCls = new NewDesign();
+						NewDesign notifyIconCls = My.MyProject.Forms.NewDesign;
 						notifyIconCls.NotifyIcon1.ShowBalloonTip(3000, "Update Available!", "Click Here to download it", ToolTipIcon.Info);
 					}
 
