@@ -1,12 +1,15 @@
 using System;
 using System.IO;
+using System.Linq;
+using AnimeYuGiOhCardMaker.My;
 using Xunit;
 
 namespace AnimeYuGiOhCardMaker.Tests
 {
     /// <summary>
-    /// The start-up check follows UpdatePreferences.aygo and UpdateDay.aygo. Whether it checked is
-    /// seen by the retry prompt of a server that does not answer.
+    /// The start-up check follows UpdatePreferences.aygo and UpdateDay.aygo, which the first start
+    /// and the main window's ComboBox1/ComboBox2 write. Whether it checked is seen by the retry
+    /// prompt of a server that does not answer.
     /// </summary>
     public class UpdatePreferenceTest
     {
@@ -15,6 +18,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         {
             string prefs = Path.Combine(Ui.Configs, "UpdatePreferences.aygo");
             string day = Path.Combine(Ui.Configs, "UpdateDay.aygo");
+            NewDesign main = Ui.Get(() => MyProject.Forms.NewDesign);
             Uri saved = Urls.VersionTester;
             Urls.VersionTester = new Uri("https://app-updates.example:1/TXT/animeygotesterversion.txt");
             try
@@ -22,7 +26,7 @@ namespace AnimeYuGiOhCardMaker.Tests
                 File.Delete(prefs);
                 File.Delete(day);
 
-                // First start: the default is written, and this run checks.
+                // First start: the defaults are written, and this run checks.
                 int seen = Ui.Boxes.Count;
                 Ui.Say("No");
                 Ui.Run(() => Updates.CheckForUpdates());
@@ -31,21 +35,30 @@ namespace AnimeYuGiOhCardMaker.Tests
                 Assert.Equal("Always", File.ReadAllText(prefs));
                 Assert.Equal("Monday", File.ReadAllText(day));
 
-                // Always: every start checks.
-                Ui.Say("No");
-                Ui.Run(() => Updates.CheckForUpdates());
-                Assert.Equal(seen + 2, Ui.Boxes.Count);
-
                 // Once a week on another day: no check, so the queued answer stays for the next one.
                 string today = DateTime.Now.DayOfWeek.ToString();
-                File.WriteAllText(prefs, "Once a week");
-                File.WriteAllText(day, today == "Friday" ? "Saturday" : "Friday");
+                Ui.Run(() =>
+                {
+                    main.ComboBox1.SelectedIndex = 1;
+                    main.ComboBox2.SelectedItem = main.ComboBox2.Items.Cast<string>().First(d => d != today && !Equals(d, main.ComboBox2.SelectedItem));
+                });
+                Assert.Equal("Once a week", File.ReadAllText(prefs));
+                Assert.True(Ui.Get(() => main.ComboBox2.Enabled));
                 Ui.Say("No");
+                Ui.Run(() => Updates.CheckForUpdates());
+                Assert.Equal(seen + 1, Ui.Boxes.Count);
+
+                // Once a week on today: checks.
+                Ui.Run(() => main.ComboBox2.SelectedItem = today);
+                Assert.Equal(today, File.ReadAllText(day));
                 Ui.Run(() => Updates.CheckForUpdates());
                 Assert.Equal(seen + 2, Ui.Boxes.Count);
 
-                // Once a week on today: checks.
-                File.WriteAllText(day, today);
+                // Always: checks whatever the day.
+                Ui.Run(() => main.ComboBox1.SelectedIndex = 0);
+                Assert.Equal("Always", File.ReadAllText(prefs));
+                Assert.False(Ui.Get(() => main.ComboBox2.Enabled));
+                Ui.Say("No");
                 Ui.Run(() => Updates.CheckForUpdates());
                 Assert.Equal(seen + 3, Ui.Boxes.Count);
             }
