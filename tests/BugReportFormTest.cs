@@ -42,7 +42,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             File.WriteAllText(attachment, "stack trace line");
             BugReporter form = Ui.Get(() =>
             {
-                MyProject.Forms.BugReporter.Show();
+                Ui.Click(MyProject.Forms.NewDesign.Btn_Feedback);
                 return MyProject.Forms.BugReporter;
             });
 

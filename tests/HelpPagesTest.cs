@@ -71,7 +71,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() =>
             {
                 addresses = Recorder.Attach(MyProject.Forms.FAQ.WebBrowser1);
-                MyProject.Forms.FAQ.Show();
+                Ui.Click(MyProject.Forms.NewDesign.Btn_FAQ);
             });
             try
             {
@@ -94,7 +94,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() =>
             {
                 addresses = Recorder.Attach(MyProject.Forms.NewsForm.WebBrowser1);
-                MyProject.Forms.NewsForm.Show();
+                Ui.Click(MyProject.Forms.NewDesign.Button4);
             });
             try
             {

@@ -67,6 +67,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void EqualVersionIsQuietAndUnreachableServerAsksToRetry()
         {
             Uri saved = Urls.VersionTester;
+            Uri savedVersion = Urls.Version;
             try
             {
                 // The served version equals the program's: no balloon and no box, so the queued
@@ -79,6 +80,7 @@ namespace AnimeYuGiOhCardMaker.Tests
                 Assert.Equal(balloons, Balloons());
 
                 Urls.VersionTester = Closed;
+                Urls.Version = Closed;
                 Ui.Run(() => Ui.Click(MyProject.Forms.NewDesign.Btn_CFU));
                 Assert.Equal(seen + 1, Ui.Boxes.Count);
                 Assert.StartsWith("Error 006: An error occured while trying to check for updates", Ui.Boxes[seen]);
@@ -90,6 +92,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             finally
             {
                 Urls.VersionTester = saved;
+                Urls.Version = savedVersion;
             }
         }
     }
