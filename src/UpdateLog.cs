@@ -331,6 +331,7 @@ namespace AnimeYuGiOhCardMaker
             Stream stream = client.OpenRead(pagetocheck);
             StreamReader strReader = new StreamReader(stream);
             RichTextBox1.Text = strReader.ReadToEnd();
+            strReader.Close();
         }
 
         /// <summary>

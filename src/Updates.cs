@@ -69,6 +69,7 @@ namespace AnimeYuGiOhCardMaker
 					StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
 
 					string versionOnline = streamReader.ReadToEnd();
+					webResponse.Close();
 					string currentVersion = Application.ProductVersion;
 					// This is a plain ordinal string comparison, so "1.2.1" against "1.2.0" shows
 					// the notice. Any extra characters in the response are compared too.

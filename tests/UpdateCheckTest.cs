@@ -71,11 +71,16 @@ namespace AnimeYuGiOhCardMaker.Tests
             try
             {
                 // The served version equals the program's: no balloon and no box, so the queued
-                // answer is left for the first retry prompt below.
+                // answer is left for the first retry prompt below. Each check hands its connection
+                // back: a third one to the same server would otherwise wait 100 s and then fail.
                 int seen = Ui.Boxes.Count;
                 int balloons = Balloons();
                 Ui.Say("No");
-                Ui.Run(() => Updates.Check(true));
+                for (int i = 0; i < 3; i++)
+                {
+                    Ui.Run(() => Updates.Check(true));
+                }
+
                 Assert.Equal(seen, Ui.Boxes.Count);
                 Assert.Equal(balloons, Balloons());
 
