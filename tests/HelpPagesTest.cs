@@ -94,7 +94,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() =>
             {
                 addresses = Recorder.Attach(MyProject.Forms.NewsForm.WebBrowser1);
-                Ui.Click(MyProject.Forms.NewDesign.Button4);
+                Ui.Click(MyProject.Forms.NewDesign.Button1);
             });
             try
             {
