@@ -37,9 +37,9 @@ namespace AnimeYuGiOhCardMaker
 
         /// <summary>
         /// Custom kind, where the caller chooses which fields show. The template image is left as
-        /// it was, so the artwork of the previously chosen kind stays. The show flags are not
-        /// written to settings here. Card_Loader reads them back from showATK, showDEF, showLvl,
-        /// showAttr and showPend.
+        /// it was, so the artwork of the previously chosen kind stays. The show flags are kept in
+        /// showATK, showDEF, showLvl, showAttr and showPend, which LSCard saves and Card_Loader
+        /// reads back.
         /// </summary>
         public static void Card_Custom(bool atk, bool def, bool lvl, bool attr, bool pend)
         {
@@ -48,6 +48,11 @@ namespace AnimeYuGiOhCardMaker
             My.MySettingsProperty.Settings.NoMonster = 0;
             My.MySettingsProperty.Settings.Spell = false;
             My.MySettingsProperty.Settings.Trap = false;
+            My.MySettingsProperty.Settings.showATK = atk;
+            My.MySettingsProperty.Settings.showDEF = def;
+            My.MySettingsProperty.Settings.showLvl = lvl;
+            My.MySettingsProperty.Settings.showAttr = attr;
+            My.MySettingsProperty.Settings.showPend = pend;
 
             My.MyProject.Forms.NewDesign.ATKText.Visible = atk;
             My.MyProject.Forms.NewDesign.DEFText.Visible = def;
