@@ -80,7 +80,8 @@ namespace AnimeYuGiOhCardMaker
         {
             try
             {
-                string path = My.MySettingsProperty.Settings.GalleryLocation + @"\" + ListView1.FocusedItem.Text;
+                // A real path: Mono's PictureBox loads it through GDI+, which takes no backslashes.
+                string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.FocusedItem.Text);
                 PictureBox1.ImageLocation = path;
             }
             catch (Exception ex)
@@ -212,8 +213,9 @@ namespace AnimeYuGiOhCardMaker
                 var found = ListView1.FindItemWithText(ToolStripTextBox1.Text);
                 if (found != null)
                 {
-                    found.Selected = true;
+                    // Focused first: selecting shows the preview of the focused item.
                     found.Focused = true;
+                    found.Selected = true;
                     found.EnsureVisible();
                 }
             }

@@ -190,14 +190,15 @@ namespace AnimeYuGiOhCardMaker {
                 fs.Dispose();
                 fs.Close();
                 // Companion images are named SaveLoc plus a suffix. They always go to the save
-                // dialog's folder, even when w isn't 1.
+                // dialog's folder, even when w isn't 1. GDI+ takes no backslash paths on Mono,
+                // hence Path.Combine.
                 if (My.MySettingsProperty.Settings.CustomAttr)
                 {
-                    My.MyProject.Forms.NewDesign.AttributeLayer.Image.Save(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName) + "\\" + My.MySettingsProperty.Settings.SaveLoc + "_attribute.png");
+                    My.MyProject.Forms.NewDesign.AttributeLayer.Image.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_attribute.png"));
                 }
                 if (My.MyProject.Forms.NewDesign.CardImage.BackgroundImage != null)
                 {
-                    My.MyProject.Forms.NewDesign.CardImage.BackgroundImage.Save(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName) + "\\" + My.MySettingsProperty.Settings.SaveLoc + "_cardimage.png");
+                    My.MyProject.Forms.NewDesign.CardImage.BackgroundImage.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_cardimage.png"));
                 }
                 // The layout image is written only for w == 1, although Custom_Card is stored as
                 // True either way.
@@ -205,7 +206,7 @@ namespace AnimeYuGiOhCardMaker {
                 {
                     if (w == 1)
                     {
-                        My.MyProject.Forms.NewDesign.Template.Image.Save(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName) + "\\" + My.MySettingsProperty.Settings.SaveLoc + "_layout.png");
+                        My.MyProject.Forms.NewDesign.Template.Image.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_layout.png"));
                     }
                 }
 

@@ -208,10 +208,11 @@ namespace AnimeYuGiOhCardMaker
                     System.IO.File.SetAttributes(path, System.IO.FileAttributes.Normal);
                     System.IO.File.WriteAllText(path, "True");
                     System.IO.File.SetAttributes(path, System.IO.FileAttributes.Hidden);
-                    Application.Exit();
+                    // Closing from Application.Exit (Mono's has no guard) must not exit again.
+                    if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
                 }
             }
-            else
+            else if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
             }

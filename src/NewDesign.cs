@@ -353,7 +353,6 @@ namespace AnimeYuGiOhCardMaker
 
         private void Btn_ColorPick_Click(object sender, EventArgs e)
         {
-            ColorDialog1.Color = colour;
             if (ColorDialog1.ShowDialog() == DialogResult.OK)
             {
                 colour = ColorDialog1.Color;
@@ -520,7 +519,7 @@ namespace AnimeYuGiOhCardMaker
                     break;
             }
 
-            string path = My.MySettingsProperty.Settings.GalleryLocation + "\\" + name + "." + format.ToLower();
+            string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, name + "." + format.ToLower());
             using (ExportedCard card = new ExportedCard())
             using (Bitmap bmp = new Bitmap(card.Panel1.Width, card.Panel1.Height))
             {
@@ -565,7 +564,7 @@ namespace AnimeYuGiOhCardMaker
                         g.CopyFromScreen(rect.Left, rect.Top, 0, 0, bmp.Size);
                     }
 
-                    bmp.Save(My.MySettingsProperty.Settings.GalleryLocation + "\\Screenshot " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".png", ImageFormat.Png);
+                    bmp.Save(Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, "Screenshot " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".png"), ImageFormat.Png);
                 }
             }
             catch (Exception ex)
@@ -621,10 +620,10 @@ namespace AnimeYuGiOhCardMaker
             }
         }
 
-        // Website, beside the other links.
+        // News, beside Help / FAQ and Report a Bug: the news page.
         private void Button1_Click(object sender, EventArgs e)
         {
-            Process.Start(Convert.ToString(Urls.AYGOCM));
+            My.MyProject.Forms.NewsForm.Show();
         }
 
         // Open Folder, beside the gallery folder box.
@@ -633,10 +632,12 @@ namespace AnimeYuGiOhCardMaker
             Process.Start(My.MySettingsProperty.Settings.GalleryLocation);
         }
 
-        // What's New, beside the program's statistics.
+        // Free Memory, beside the RAM usage it then shows again.
         private void Button4_Click(object sender, EventArgs e)
         {
-            My.MyProject.Forms.NewsForm.Show();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Timer1_Tick(sender, e);
         }
 
         private void Btn_ResetCard_Click(object sender, EventArgs e)
@@ -683,7 +684,8 @@ namespace AnimeYuGiOhCardMaker
             }
             else
             {
-                TextBox1.Text = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Card Library";
+                // A real path: GDI+ saves exported images there, and takes no backslash paths on Mono.
+                TextBox1.Text = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments, "AYGO", "Card Library");
                 Directory.CreateDirectory(TextBox1.Text);
                 CLLocation.CLLSave();
             }
