@@ -23,6 +23,8 @@ namespace AnimeYuGiOhCardMaker.Tests
         private static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
         private static readonly ConcurrentQueue<Answer> Answers = new ConcurrentQueue<Answer>();
         private static readonly List<string> Seen = new List<string>();
+        private static Form shown;
+        private static DateTime shownAt;
 
         /// <summary>What a test says to the next modal box: the text to type, and the button.</summary>
         public sealed class Answer
@@ -104,6 +106,14 @@ namespace AnimeYuGiOhCardMaker.Tests
             Answers.Enqueue(new Answer { Button = button, Text = text });
         }
 
+        /// <summary>Drops the answers a failed test left unused.</summary>
+        public static void Forget()
+        {
+            while (Answers.TryDequeue(out Answer _))
+            {
+            }
+        }
+
         /// <summary>Lets the UI thread handle what is pending, for the given time.</summary>
         public static void Pump(int milliseconds = 100)
         {
@@ -130,7 +140,15 @@ namespace AnimeYuGiOhCardMaker.Tests
         private static void AnswerOpenBox()
         {
             Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            if (box == null || !Answers.TryPeek(out Answer answer))
+            // A box is answered once it has been open a while: Mono's file dialog still fills
+            // itself in just after it shows.
+            if (box != shown)
+            {
+                shown = box;
+                shownAt = DateTime.Now;
+            }
+
+            if (box == null || DateTime.Now - shownAt < TimeSpan.FromMilliseconds(300) || !Answers.TryPeek(out Answer answer))
             {
                 return;
             }
@@ -151,11 +169,14 @@ namespace AnimeYuGiOhCardMaker.Tests
 
             if (answer.Text != null)
             {
-                Control field = All(box).FirstOrDefault(c => c is TextBox || c is ComboBox);
+                // In Mono's file dialogs the file name box, beside its label, is not the first field.
+                Control label = All(box).FirstOrDefault(c => c is Label && Plain(c.Text) == "file name:");
+                Control field = All(box).FirstOrDefault(c => (c is TextBox || c is ComboBox) && (label == null || c.Top == label.Top));
                 field.Text = answer.Text;
             }
 
             ((IButtonControl)button).PerformClick();
+            shown = null;
         }
 
         private static string Plain(string text)
