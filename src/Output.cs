@@ -35,11 +35,11 @@ namespace AnimeYuGiOhCardMaker
                 Close();
             }
 
-            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", (System.Net.ICredentials)null, true, 30000, true);
+            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", (System.Net.ICredentials)null, false, 30000, true);
 
             if (!System.IO.File.Exists(dirPath + "\\batchoptions.txt"))
             {
-                WriteLine("Creating batch.txt file...");
+                WriteLine("Creating batchoptions.txt file...");
                 System.IO.File.WriteAllText(dirPath + "\\batchoptions.txt", "//Batch Options File" + "\r\n" + "//Default: Cards saved by card name. Sequence: cards saved incrementially starting with Card1.png, Card2.png, etc. ID: saves card by its unique ID, from an online database." + "\r\n" + "Naming: Default" + "\r\n");
             }
 

@@ -26,5 +26,7 @@ namespace AnimeYuGiOhCardMaker
         public static Uri DownloadTester { get; set; } = new Uri("http://short-link.example/tester");
 
         public static Uri CaseFileLocation { get; set; } = new Uri("https://app-updates.example/TXT/CaseFiles.txt");
+
+        public static Uri CardDatabase { get; set; } = new Uri("https://card-database.example/");
     }
 }
