@@ -241,7 +241,10 @@ namespace AnimeYuGiOhCardMaker {
                     {
                         // The artwork uses the fixed name "temp.aygo_cardimage.png", not SaveLoc,
                         // so it matches the name action 1 looks for.
-                        My.MyProject.Forms.SearchCards.pic_CardImage.Image.Save(Path.GetDirectoryName(path) + "\\" + "temp.aygo" + "_cardimage.png");
+                        // Through a file stream: Mono's Image.Save(path) hands the path to libgdiplus,
+                        // which takes the backslashes as part of the file's name.
+                        using (FileStream png = File.Create(Path.GetDirectoryName(path) + "\\" + "temp.aygo" + "_cardimage.png"))
+                            My.MyProject.Forms.SearchCards.pic_CardImage.Image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
                     }
                 }
                 catch (FileNotFoundException ex)
