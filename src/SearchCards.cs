@@ -171,14 +171,12 @@ namespace AnimeYuGiOhCardMaker
             LSCard.TempSaveLoad(0);
             LSCard.TempSaveLoad(1);
 
-            string gallery = My.MySettingsProperty.Settings.GalleryLocation;
-            string extension = "." + format.ToLower();
             string fileName;
             switch (My.MyProject.Forms.Output.GetExportOption())
             {
                 case 'S':
                     int n = 1;
-                    while (File.Exists(gallery + "\\Card" + n + extension))
+                    while (File.Exists(My.MySettingsProperty.Settings.GalleryLocation + "\\Card" + n + "." + format.ToLower()))
                     {
                         n += 1;
                     }
@@ -192,8 +190,7 @@ namespace AnimeYuGiOhCardMaker
                     break;
             }
 
-            // TODO(search): NewDesign's export method (branch handlers)
-            return File.Exists(gallery + "\\" + fileName + extension);
+            return File.Exists(My.MyProject.Forms.NewDesign.ExportCard(fileName, format));
         }
     }
 }
