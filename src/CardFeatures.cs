@@ -756,8 +756,10 @@ namespace AnimeYuGiOhCardMaker
                     // template 401 wide the result is 174.5, and Math.Round's default to-even
                     // rounding gives 174.
                     My.MyProject.Forms.NewDesign.AttributeLayer.Location = new Point((int)Math.Round(My.MyProject.Forms.NewDesign.Template.Width / 2d - (My.MyProject.Forms.NewDesign.AttributeLayer.Width / 2d + 1)), My.MyProject.Forms.NewDesign.AttributeLayer.Location.Y);
-                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc2.Families[0], 37.799995f);
-                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc2.Families[0], 37.799995f);
+                    // Fonts are made by the family's name: Mono's GDI+ cannot measure a font made from
+                    // a private collection's family, and the install step's fonts are the system's.
+                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc2.Families[0].Name, 37.799995f);
+                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc2.Families[0].Name, 37.799995f);
                     // Places DEFText two pixels lower than its stored home position with X
                     // unchanged, so leaving link mode only needs to compare Y.
                     My.MyProject.Forms.NewDesign.DEFText.Location = new Point(defLoc.X, defLoc.Y + 2);
@@ -781,7 +783,7 @@ namespace AnimeYuGiOhCardMaker
                     {
                         My.MyProject.Forms.NewDesign.AttributeLayer.Location = new Point(attrLoc.X, attrLoc.Y);
                     }
-                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc0.Families[0], 37.799995f);
+                    My.MyProject.Forms.NewDesign.DEFText.Font = new Font(_pfc0.Families[0].Name, 37.799995f);
                     // Only Y is compared because the link branch changes only DEFText's Y.
                     if (My.MyProject.Forms.NewDesign.DEFText.Location.Y != defLoc.Y)
                     {

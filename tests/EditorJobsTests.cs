@@ -23,6 +23,8 @@ namespace AnimeYuGiOhCardMaker.Tests
                 File.Delete(Path.Combine(Ui.Configs, name));
             }
 
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "aygo.cred"));
+
             Editor.NoUpdateCheck();
             var f = Ui.Get(() => { MyProject.Forms.NewDesign.Show(); return MyProject.Forms.NewDesign; });
 
@@ -193,6 +195,12 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal((!before, !before), Ui.Get(() => (f.ATKI.Visible, f.DEFI.Visible)));
         }
 
+        // A marker shows a keyed copy of the image it was given.
+        private static object Given(TransparentPictureBox marker)
+        {
+            return typeof(TransparentPictureBox).GetField("_image", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(marker);
+        }
+
         [Fact]
         public void LinkMarkersFollowTheListAndTheMarkerClicks()
         {
@@ -209,16 +217,16 @@ namespace AnimeYuGiOhCardMaker.Tests
 
                     Ui.Raise(f.LinkList, "OnSelectedIndexChanged");
                 });
-                Assert.Same(Res.Link_UR, f.Link_UR.Image);
-                Assert.Same(Res.Link_UR, f.Link_UR_Backdrop.Image);
-                Assert.Same(Res.Link_L_Off, f.Link_L.Image);
+                Assert.Same(Res.Link_UR, Given(f.Link_UR));
+                Assert.Same(Res.Link_UR, Given(f.Link_UR_Backdrop));
+                Assert.Same(Res.Link_L_Off, Given(f.Link_L));
 
                 Ui.Run(() => Ui.Click(f.Link_L));
                 Assert.True(f.LinkList.GetItemChecked(7));
-                Assert.Same(Res.Link_L, f.Link_L.Image);
+                Assert.Same(Res.Link_L, Given(f.Link_L));
                 Ui.Run(() => Ui.Click(f.Link_UR));
                 Assert.False(f.LinkList.GetItemChecked(2));
-                Assert.Same(Res.Link_UR_Off, f.Link_UR.Image);
+                Assert.Same(Res.Link_UR_Off, Given(f.Link_UR));
             }
             finally
             {

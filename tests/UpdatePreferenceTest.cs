@@ -39,6 +39,8 @@ namespace AnimeYuGiOhCardMaker.Tests
                 string today = DateTime.Now.DayOfWeek.ToString();
                 Ui.Run(() =>
                 {
+                    // Through Always, so that the choice is a change whatever the window showed.
+                    main.ComboBox1.SelectedIndex = 0;
                     main.ComboBox1.SelectedIndex = 1;
                     main.ComboBox2.SelectedItem = main.ComboBox2.Items.Cast<string>().First(d => d != today && !Equals(d, main.ComboBox2.SelectedItem));
                 });
