@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -149,9 +148,14 @@ namespace AnimeYuGiOhCardMaker.Tests
         /// <summary>Adds a tester code (the test's own values), as the people running the program do: as root.</summary>
         public static void AddTester(string code, string email)
         {
-            var p = Process.Start(new ProcessStartInfo("mariadb", "TESTERS_DB_USER -e \"INSERT INTO Testers (Code, Email) VALUES ('" + code + "', '" + email + "')\"") { UseShellExecute = false });
-            p.WaitForExit();
-            Assert.Equal(0, p.ExitCode);
+            using (var conn = new MySqlConnection("Server=/run/mysqld/mysqld.sock; Protocol=unix; Uid=root; Database=TESTERS_DB_USER; SslMode=None"))
+            {
+                conn.Open();
+                var cmd = new MySqlCommand("INSERT INTO Testers (Code, Email) VALUES (@c, @e)", conn);
+                cmd.Parameters.AddWithValue("@c", code);
+                cmd.Parameters.AddWithValue("@e", email);
+                Assert.Equal(1, cmd.ExecuteNonQuery());
+            }
         }
 
         /// <summary>Waits until clientlist.dat (written in the background) has the line or not.</summary>

@@ -358,6 +358,12 @@ namespace AnimeYuGiOhCardMaker.Tests
             });
             Assert.Equal("beta.png", Ui.Get(() => g.ListView1.FocusedItem.Text));
             Assert.Equal(Path.Combine(dir, "beta.png"), Ui.Get(() => g.PictureBox1.ImageLocation));
+            // The preview loads in the background.
+            for (int i = 0; i < 50 && Ui.Get(() => g.PictureBox1.Image.Size) != new Size(3, 3); i++)
+            {
+                Ui.Pump(100);
+            }
+
             Assert.Equal(new Size(3, 3), Ui.Get(() => g.PictureBox1.Image.Size));
 
             Ui.Run(() => g.DeleteToolStripMenuItem.PerformClick());
