@@ -252,7 +252,7 @@ namespace AnimeYuGiOhCardMaker
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            ramusage = (float)(My.MyProject.Application.Info.WorkingSet / 1000000.0);
+            ramusage = (float)(System.Diagnostics.Process.GetCurrentProcess().WorkingSet64 / 1000000.0);
             Lbl_Statistics.Text = ("RAM Usage: " + ramusage.ToString("N2") + "MiB");
         }
 

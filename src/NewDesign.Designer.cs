@@ -563,6 +563,9 @@ public partial class NewDesign : Form
         ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
         ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         NotifyIcon1 = new System.Windows.Forms.NotifyIcon(components);
+        // Mono's NotifyIcon does not join the container it is given: without this, NewDesign's Dispose
+        // leaves the tray icon to the finalizer, and with a system tray the program never ends.
+        components.Add(NotifyIcon1);
         ChangeImgMenu = new System.Windows.Forms.ContextMenuStrip(components);
         BrowseImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         ImageFromWebcamToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

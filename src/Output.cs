@@ -196,7 +196,8 @@ namespace AnimeYuGiOhCardMaker
                 e.Cancel = true;
             }
 
-            System.Windows.Forms.Application.Exit();
+            // Closing from Application.Exit (Mono's has no guard) must not exit again.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) System.Windows.Forms.Application.Exit();
         }
     }
 }

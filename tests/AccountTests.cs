@@ -110,7 +110,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void AMalformedEmailGetsNoCode()
         {
             Accounts.Start();
-            MyProject.Forms.NewDesign.email = "nobody.mail.example";
+            Ui.Run(() => MyProject.Forms.NewDesign.email = "nobody.mail.example");
 
             Ui.Say("Yes");
             Ui.Say("OK");

@@ -30,7 +30,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() => onKeyDown.Invoke(output.ConsoleBox, new object[] { new KeyEventArgs(key) }));
         }
 
-        // Closing the console quits the program: the tests let it go without closing it.
+        // Closing the console quits the program: a test that does not quit disposes it.
         private static void Dispose(Output output)
         {
             Ui.Run(() => output.Dispose());
@@ -64,6 +64,10 @@ namespace AnimeYuGiOhCardMaker.Tests
                 string[] lines = Ui.Get(() => output.ConsoleBox.Lines);
                 Assert.Equal(6, lines.Count(l => l == "Complete."));
                 Assert.Equal("Batch complete. Press any key to quit...", lines.Last(l => l.Length > 0));
+
+                // Any other key quits the program: the console and the editor close, once each.
+                Press(output, Keys.X);
+                Assert.True(Ui.Get(() => output.IsDisposed && editor.IsDisposed));
             }
             finally
             {

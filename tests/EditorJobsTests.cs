@@ -39,6 +39,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() => f.Lbl_Statistics.Text = "");
             Ui.Pump(1500);
             Assert.StartsWith("RAM Usage: ", f.Lbl_Statistics.Text);
+            Assert.NotEqual("RAM Usage: 0.00MiB", f.Lbl_Statistics.Text);
 
             Ui.Run(() => Ui.Raise(MyProject.Forms.FirstTime2.iGotIt, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
             Assert.False(Ui.Get(() => Application.OpenForms.OfType<FirstTime>().Any() || Application.OpenForms.OfType<FirstTime2>().Any()));
