@@ -119,9 +119,9 @@ namespace AnimeYuGiOhCardMaker
             Panel1.Controls.Add(DEFText);
             Panel1.Controls.Add(AttributeLayer);
             Panel1.Controls.Add(LevelRankBox);
-            Panel1.Controls.Add(Template);
-            Panel1.Controls.Add(CardImage);
             Panel1.Controls.Add(grad);
+            Panel1.Controls.Add(CardImage);
+            Panel1.Controls.Add(Template);
             Panel1.Dock = DockStyle.Fill;
             Panel1.Location = new Point(0, 0);
             Panel1.Margin = new Padding(2, 2, 2, 2);

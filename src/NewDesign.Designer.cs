@@ -1028,7 +1028,6 @@ public partial class NewDesign : Form
         Main.Controls.Add(Link_BL_Backdrop);
         Main.Controls.Add(Link_L_Backdrop);
         Main.Controls.Add(AddIcon);
-        Main.Controls.Add(Link_Markers);
         Main.Controls.Add(pic_LINK);
         Main.Controls.Add(BlueText);
         Main.Controls.Add(RedText);
@@ -1038,9 +1037,10 @@ public partial class NewDesign : Form
         Main.Controls.Add(DEFText);
         Main.Controls.Add(AttributeLayer);
         Main.Controls.Add(LevelRankBox);
-        Main.Controls.Add(Template);
-        Main.Controls.Add(CardImage);
         Main.Controls.Add(grad);
+        Main.Controls.Add(CardImage);
+        Main.Controls.Add(Link_Markers);
+        Main.Controls.Add(Template);
         Main.Controls.Add(PictureBox1);
         Main.Controls.Add(GroupBox2);
         Main.Controls.Add(GroupBox3);

@@ -543,7 +543,18 @@ namespace AnimeYuGiOhCardMaker
                     texts[i].Visible = boxes[i].Visible;
                 }
 
-                card.Panel1.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                // Shown unseen, so that its layers report themselves visible; each is drawn on
+                // its own, lowest first, as Mono's DrawToBitmap draws no child controls.
+                card.Show();
+                for (int i = card.Panel1.Controls.Count - 1; i >= 0; i--)
+                {
+                    Control layer = card.Panel1.Controls[i];
+                    if (layer.Visible)
+                    {
+                        layer.DrawToBitmap(bmp, layer.Bounds);
+                    }
+                }
+
                 bmp.Save(path, imageFormat);
             }
 

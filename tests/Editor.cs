@@ -57,12 +57,17 @@ namespace AnimeYuGiOhCardMaker.Tests
             File.WriteAllText(Path.Combine(Ui.Configs, "UpdateDay.aygo"), DateTime.Now.AddDays(1).DayOfWeek.ToString());
         }
 
-        /// <summary>A picture of the given size in a file, to choose in a file dialog.</summary>
-        public static string Picture(string name, int width, int height)
+        /// <summary>A picture of the given size (and colour) in a file, to choose in a file dialog.</summary>
+        public static string Picture(string name, int width, int height, Color colour = default(Color))
         {
             string path = Path.GetFullPath(Path.Combine(Ui.Configs, "..", name));
             using (var bmp = new Bitmap(width, height))
             {
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(colour);
+                }
+
                 bmp.Save(path);
             }
 

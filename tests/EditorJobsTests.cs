@@ -56,6 +56,7 @@ namespace AnimeYuGiOhCardMaker.Tests
                     Ui.Run(() => Ui.Click(thumbnail));
                     Assert.Equal(n, S.CardID);
                     Assert.Equal(n == 30, Ui.Get(() => f.Link_Markers.Visible && f.Link_UL.Visible && f.LinkGroup.Enabled));
+                    Assert.Same(f.CardImage, Ui.Get(() => f.Main.GetChildAtPoint(new Point(f.CardImage.Left + 60, f.CardImage.Top + 60), GetChildAtPointSkip.Invisible)));
                 }
 
                 Ui.Run(() => Ui.Click(f.CardsList1.Card1));
@@ -131,8 +132,10 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() => f.ChangeImgMenu.Close());
             Assert.Equal(new Size(12, 10), f.CardImage.BackgroundImage.Size);
 
+            // The double-click lands on what lies on top at the art's centre.
+            var art = Ui.Get(() => f.Main.GetChildAtPoint(new Point(f.CardImage.Left + f.CardImage.Width / 2, f.CardImage.Top + f.CardImage.Height / 2), GetChildAtPointSkip.Invisible));
             Ui.Say("Open", Editor.Picture("art3.png", 13, 10));
-            Ui.Run(() => Ui.Raise(f.CardImage, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            Ui.Run(() => Ui.Raise(art, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
             Assert.Equal(new Size(13, 10), f.CardImage.BackgroundImage.Size);
 
             var items = new[] { f.ItemNone, f.ItemTile, f.ItemCenter, f.ItemStretch, f.ItemZoom };
@@ -302,6 +305,16 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void ExportSavesTheCardInTheGalleryUnderTheTypedNameAndFormat()
         {
             var f = Editor.Open();
+            Ui.Say("Open", Editor.Picture("red.png", 500, 500, Color.Red));
+            Ui.Run(() =>
+            {
+                Ui.Raise(f.CardImage, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                f.ATKText.Text = "8888";
+                f.ATKI.Visible = false;
+                f.ColorDialog1.Color = Color.Blue;
+            });
+            Ui.Say("OK");
+            Ui.Run(() => Ui.Click(f.Btn_ColorPick));
             Ui.Say("OK");
             Ui.Run(() =>
             {
@@ -311,9 +324,13 @@ namespace AnimeYuGiOhCardMaker.Tests
                 Ui.Click(f.Btn_ExportCard);
             });
             string path = Path.Combine(Editor.Gallery, "My Card.jpeg");
-            using (var image = Image.FromFile(path))
+            using (var image = new Bitmap(path))
             {
                 Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, image.RawFormat);
+                Color art = image.GetPixel(f.CardImage.Left + f.CardImage.Width / 2, f.CardImage.Top + f.CardImage.Height / 2);
+                Assert.True(art.R > 200 && art.G < 60 && art.B < 60, art.ToString());
+                var text = f.ATKText.Bounds;
+                Assert.Contains(Enumerable.Range(0, text.Width * text.Height).Select(i => image.GetPixel(text.X + i % text.Width, text.Y + i / text.Width)), c => c.B > 200 && c.R < 60 && c.G < 60);
             }
         }
 
