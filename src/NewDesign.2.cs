@@ -878,7 +878,19 @@ namespace AnimeYuGiOhCardMaker
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                // The highlight lies under the pointer above the swatches, so a click on a swatch
+                // lands on it and picks the colour at its centre.
+                EventHandler eventHandler = ColourSwatches_Click;
+                if (_Clr_HighLight != null)
+                {
+                    _Clr_HighLight.Click -= eventHandler;
+                }
+
                 _Clr_HighLight = value;
+                if (_Clr_HighLight != null)
+                {
+                    _Clr_HighLight.Click += eventHandler;
+                }
             }
         }
 

@@ -172,7 +172,8 @@ namespace AnimeYuGiOhCardMaker.Tests
             {
                 f.ColourSwatches.Image = swatches;
                 Ui.Raise(f.ColourSwatches, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, f.ColourSwatches.Width * 3 / 4, 5, 0));
-                Ui.Click(f.ColourSwatches);
+                // The click lands on what lies under the pointer.
+                Ui.Click(f.GroupBox8.GetChildAtPoint(new Point(f.ColourSwatches.Left + f.ColourSwatches.Width * 3 / 4, f.ColourSwatches.Top + 5)));
             });
             Assert.Equal(new Point(f.ColourSwatches.Left + f.ColourSwatches.Width * 3 / 4 - f.Clr_HighLight.Width / 2, f.ColourSwatches.Top + 5 - f.Clr_HighLight.Height / 2), f.Clr_HighLight.Location);
             Assert.All(texts, t => Assert.Equal(Color.Blue.ToArgb(), t.ForeColor.ToArgb()));
