@@ -48,11 +48,9 @@ namespace AnimeYuGiOhCardMaker {
                 }
                 
                 // These four values stay as raw strings, with no numeric conversion. Each one is
-                // copied into its text box as soon as it is read.
+                // copied into its text box as soon as it is read, DEF after Card_Loader.
                 My.MySettingsProperty.Settings.ATKValue = PublicFunctions.GetSettingItem(path, "atkvalue");
                 My.MyProject.Forms.NewDesign.ATKText.Text = My.MySettingsProperty.Settings.ATKValue;
-                My.MySettingsProperty.Settings.DEFValue = PublicFunctions.GetSettingItem(path, "defvalue");
-                My.MyProject.Forms.NewDesign.DEFText.Text = My.MySettingsProperty.Settings.DEFValue;
                 My.MySettingsProperty.Settings.BlueValue = PublicFunctions.GetSettingItem(path, "bluevalue");
                 My.MyProject.Forms.NewDesign.BlueText.Text = My.MySettingsProperty.Settings.BlueValue;
                 My.MySettingsProperty.Settings.RedValue = PublicFunctions.GetSettingItem(path, "redvalue");
@@ -107,6 +105,9 @@ namespace AnimeYuGiOhCardMaker {
                 {
                     CardFeatures.Card_Loader();
                 }
+                // After Card_Loader: going into link mode clears DEF, which holds the link rating.
+                My.MySettingsProperty.Settings.DEFValue = PublicFunctions.GetSettingItem(path, "defvalue");
+                My.MyProject.Forms.NewDesign.DEFText.Text = My.MySettingsProperty.Settings.DEFValue;
                 // The artwork is optional, so File.Exists guards it and a missing picture doesn't
                 // abort the load. If it is absent, the editor keeps whatever artwork it already
                 // showed.
@@ -271,8 +272,6 @@ namespace AnimeYuGiOhCardMaker {
                     CorrectLevel.CheckTheLevel();
                     My.MySettingsProperty.Settings.ATKValue = PublicFunctions.GetSettingItem(path, "atkvalue");
                     My.MyProject.Forms.NewDesign.ATKText.Text = My.MySettingsProperty.Settings.ATKValue;
-                    My.MySettingsProperty.Settings.DEFValue = PublicFunctions.GetSettingItem(path, "defvalue");
-                    My.MyProject.Forms.NewDesign.DEFText.Text = My.MySettingsProperty.Settings.DEFValue;
                     My.MySettingsProperty.Settings.BlueValue = PublicFunctions.GetSettingItem(path, "bluevalue");
                     My.MyProject.Forms.NewDesign.BlueText.Text = My.MySettingsProperty.Settings.BlueValue;
                     My.MySettingsProperty.Settings.RedValue = PublicFunctions.GetSettingItem(path, "redvalue");
@@ -294,6 +293,8 @@ namespace AnimeYuGiOhCardMaker {
                     // template.
                     My.MySettingsProperty.Settings.CustomCard = false;
                     CardFeatures.Card_Loader();
+                    My.MySettingsProperty.Settings.DEFValue = PublicFunctions.GetSettingItem(path, "defvalue");
+                    My.MyProject.Forms.NewDesign.DEFText.Text = My.MySettingsProperty.Settings.DEFValue;
                     // Without this file the artwork is cleared, so the previous card's picture
                     // does not stay on screen.
                     if (File.Exists(directoryName + "\\" + "temp.aygo" + "_cardimage.png"))

@@ -58,6 +58,33 @@ namespace AnimeYuGiOhCardMaker.Tests
         }
 
         [Fact]
+        public void ALinkCardLoadedOverANormalMonsterKeepsItsRating()
+        {
+            try
+            {
+                NewDesign editor = Editor("search-gallery");
+                Ui.Run(() => Ui.Click(editor.CardsList1.Card1));
+                SearchCards form = Search(editor, "Circuit Warden");
+                Ui.Run(() => Ui.Click(form.btn_Load));
+                Assert.Equal((30, "3"), Ui.Get(() => (MySettingsProperty.Settings.CardID, editor.DEFText.Text)));
+
+                string file = Path.Combine(MySettingsProperty.Settings.GalleryLocation, "warden.aygo");
+                Ui.Say("Save", file);
+                Ui.Say("OK");
+                Ui.Run(() => Ui.Click(editor.Btn_Save));
+                Ui.Run(() => Ui.Click(editor.CardsList1.Card1));
+                Ui.Say("Open", file);
+                Ui.Say("OK");
+                Ui.Run(() => Ui.Click(editor.Btn_Load));
+                Assert.Equal((30, "3"), Ui.Get(() => (MySettingsProperty.Settings.CardID, editor.DEFText.Text)));
+            }
+            finally
+            {
+                Tests.Editor.Replace();
+            }
+        }
+
+        [Fact]
         public void UnknownNameIsSaidSo()
         {
             NewDesign editor = Editor("search-gallery");
