@@ -81,7 +81,10 @@ namespace AnimeYuGiOhCardMaker
             try
             {
                 // A real path: Mono's PictureBox loads it through GDI+, which takes no backslashes.
-                string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.FocusedItem.Text);
+                // Moving the selection raises this twice, first with nothing selected: that throws
+                // here and is ignored, so the preview is loaded once (Mono's PictureBox loads
+                // nothing when its location is set again while it loads).
+                string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.SelectedItems[0].Text);
                 PictureBox1.ImageLocation = path;
             }
             catch (Exception ex)
@@ -213,7 +216,7 @@ namespace AnimeYuGiOhCardMaker
                 var found = ListView1.FindItemWithText(ToolStripTextBox1.Text);
                 if (found != null)
                 {
-                    // Focused first: selecting shows the preview of the focused item.
+                    // Focused too: Open and Delete act on the focused item.
                     found.Focused = true;
                     found.Selected = true;
                     found.EnsureVisible();

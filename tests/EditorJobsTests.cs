@@ -344,33 +344,51 @@ namespace AnimeYuGiOhCardMaker.Tests
             }
 
             new Bitmap(3, 3).Save(Path.Combine(dir, "alpha.png"));
-            new Bitmap(3, 3).Save(Path.Combine(dir, "beta.png"));
+            new Bitmap(4, 4).Save(Path.Combine(dir, "beta.png"));
             Ui.Run(() => S.GalleryLocation = dir);
             Ui.Run(() => Ui.Click(f.Btn_Library));
             var g = MyProject.Forms.CardGallery;
             Ui.Pump(1000);
             Assert.Equal(new[] { "alpha.png", "beta.png" }, Ui.Get(() => g.ListView1.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t).ToArray()));
 
+            // A click focuses and selects; the preview loads in the background, and Mono's
+            // PictureBox, given a location again while it loads, cancels the load.
+            int cancelled = 0;
+            Ui.Run(() => g.PictureBox1.LoadCompleted += (s, e) => cancelled += e.Cancelled ? 1 : 0);
+            void Pick(string name) => Ui.Run(() =>
+            {
+                ListViewItem item = g.ListView1.Items.Cast<ListViewItem>().First(i => i.Text == name);
+                item.Focused = true;
+                item.Selected = true;
+            });
+            void Shows(int side)
+            {
+                for (int i = 0; i < 50 && Ui.Get(() => g.PictureBox1.Image.Size) != new Size(side, side); i++)
+                {
+                    Ui.Pump(100);
+                }
+
+                Assert.Equal(new Size(side, side), Ui.Get(() => g.PictureBox1.Image.Size));
+            }
+
+            Pick("alpha.png");
+            Shows(3);
             Ui.Run(() =>
             {
-                g.ListView1.Focus();
                 g.ToolStripTextBox1.Text = "be";
                 typeof(CardGallery).GetMethod("ToolStripTextBox1_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(g, new object[] { g.ToolStripTextBox1, new KeyEventArgs(Keys.Return) });
             });
             Assert.Equal("beta.png", Ui.Get(() => g.ListView1.FocusedItem.Text));
             Assert.Equal(Path.Combine(dir, "beta.png"), Ui.Get(() => g.PictureBox1.ImageLocation));
-            // The preview loads in the background.
-            for (int i = 0; i < 50 && Ui.Get(() => g.PictureBox1.Image.Size) != new Size(3, 3); i++)
-            {
-                Ui.Pump(100);
-            }
-
-            Assert.Equal(new Size(3, 3), Ui.Get(() => g.PictureBox1.Image.Size));
+            Shows(4);
+            Pick("alpha.png");
+            Shows(3);
+            Assert.Equal(0, cancelled);
 
             Ui.Run(() => g.DeleteToolStripMenuItem.PerformClick());
             Ui.Pump(1000);
-            Assert.False(File.Exists(Path.Combine(dir, "beta.png")));
-            Assert.Equal(new[] { "alpha.png" }, Ui.Get(() => g.ListView1.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
+            Assert.False(File.Exists(Path.Combine(dir, "alpha.png")));
+            Assert.Equal(new[] { "beta.png" }, Ui.Get(() => g.ListView1.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
 
             new Bitmap(3, 3).Save(Path.Combine(dir, "gamma.png"));
             Ui.Run(() => g.RefreshToolStripMenuItem.PerformClick());
