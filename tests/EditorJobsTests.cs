@@ -473,6 +473,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void TheWindowDragsAndClosesWithTheFeedbackPrompt()
         {
             var f = Editor.Open();
+            Ui.Pump(500); // a window manager places the window first
             Ui.Run(() =>
             {
                 Cursor.Position = new Point(f.Left + 50, f.Top + 5);

@@ -44,6 +44,16 @@ namespace AnimeYuGiOhCardMaker.Tests
             var thread = new Thread(Loop) { IsBackground = true, Name = "UI" };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
+            // Where a system tray runs, a tray icon left to the finalizer keeps the run from
+            // ending: the editor's icon leaves the tray first.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => Run(() =>
+            {
+                var editor = (NewDesign)typeof(MyProject.MyForms).GetField("_NewDesign", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MyProject.Forms);
+                if (editor != null && !editor.IsDisposed)
+                {
+                    editor.NotifyIcon1.Visible = false;
+                }
+            });
         }
 
         public static string Configs => Path.Combine(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments, "AYGO", "Configs");
