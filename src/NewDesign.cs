@@ -543,9 +543,10 @@ namespace AnimeYuGiOhCardMaker
                     texts[i].Visible = boxes[i].Visible;
                 }
 
-                // Shown unseen, so that its layers report themselves visible; each is drawn on
-                // its own, lowest first, as Mono's DrawToBitmap draws no child controls.
-                card.Show();
+                // Out of the form, which is never shown, so that its layers report themselves
+                // visible; each is drawn on its own, lowest first, as Mono's DrawToBitmap draws no
+                // child controls. (Shown, it took the keyboard from the batch console.)
+                card.Controls.Remove(card.Panel1);
                 for (int i = card.Panel1.Controls.Count - 1; i >= 0; i--)
                 {
                     Control layer = card.Panel1.Controls[i];
@@ -555,6 +556,7 @@ namespace AnimeYuGiOhCardMaker
                     }
                 }
 
+                card.Panel1.Dispose();
                 bmp.Save(path, imageFormat);
             }
 
