@@ -523,6 +523,12 @@ namespace AnimeYuGiOhCardMaker
             using (ExportedCard card = new ExportedCard())
             using (Bitmap bmp = new Bitmap(card.Panel1.Width, card.Panel1.Height))
             {
+                // A layer reports Visible false while the editor is hidden (batch mode) or its tab is
+                // not selected: out of the form, with the card's tab selected, it reports its own.
+                TabPage tab = TabControl1.SelectedTab;
+                int index = Controls.GetChildIndex(TabControl1);
+                TabControl1.SelectedTab = Main;
+                Controls.Remove(TabControl1);
                 card.Template.Image = Template.Image;
                 card.CardImage.BackgroundImage = CardImage.BackgroundImage;
                 card.CardImage.BackgroundImageLayout = CardImage.BackgroundImageLayout;
@@ -542,6 +548,10 @@ namespace AnimeYuGiOhCardMaker
                     texts[i].ForeColor = boxes[i].ForeColor;
                     texts[i].Visible = boxes[i].Visible;
                 }
+
+                Controls.Add(TabControl1);
+                Controls.SetChildIndex(TabControl1, index);
+                TabControl1.SelectedTab = tab;
 
                 // Out of the form, which is never shown, so that its layers report themselves
                 // visible; each is drawn on its own, lowest first, as Mono's DrawToBitmap draws no

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -41,6 +42,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         {
             NewDesign editor = SearchCardsTest.Editor("batch-gallery");
             string gallery = MySettingsProperty.Settings.GalleryLocation;
+            Ui.Run(() => editor.TabControl1.SelectedTab = editor.TabPage3);
             Output output = OpenBatch(editor, "Ember Pup", "Nameless Wanderer", "Tidecaller Heron");
             try
             {
@@ -61,11 +63,21 @@ namespace AnimeYuGiOhCardMaker.Tests
                     Assert.Equal(naming.Files, Directory.GetFiles(gallery, "*.png").Select(Path.GetFileName).OrderBy(f => f));
                 }
 
+                // The hidden editor's layers are drawn as the card sets them: Ember Pup's ATK text.
+                using (var image = new Bitmap(Path.Combine(gallery, "70010001.png")))
+                {
+                    var (text, colour) = Ui.Get(() => (editor.ATKText.Bounds, editor.ATKText.ForeColor.ToArgb()));
+                    Assert.Contains(Enumerable.Range(0, text.Width * text.Height), i => image.GetPixel(text.X + i % text.Width, text.Y + i / text.Width).ToArgb() == colour);
+                }
+
                 string[] lines = Ui.Get(() => output.ConsoleBox.Lines);
                 Assert.Equal(6, lines.Count(l => l == "Complete."));
                 Assert.Equal("Batch complete. Press any key to quit...", lines.Last(l => l.Length > 0));
 
-                // Any other key quits the program: the console and the editor close, once each.
+                // Any other key quits the program: the console and the editor close, once each
+                // (the feedback prompt on closing is another test's).
+                Ui.Run(() => MySettingsProperty.Settings.FeedbackGiven = true);
+                Assert.True(Ui.Get(() => output.ConsoleBox.Focused));
                 Press(output, Keys.X);
                 Assert.True(Ui.Get(() => output.IsDisposed && editor.IsDisposed));
             }
