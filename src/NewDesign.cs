@@ -524,7 +524,8 @@ namespace AnimeYuGiOhCardMaker
             using (Bitmap bmp = new Bitmap(card.Panel1.Width, card.Panel1.Height))
             {
                 // A layer reports Visible false while the editor is hidden (batch mode) or its tab is
-                // not selected: out of the form, with the card's tab selected, it reports its own.
+                // not selected: out of the form, with the card's tab selected, it reports its own. The tab is
+                // selected first: under Mono a TabControl without a parent takes the keyboard on a change.
                 TabPage tab = TabControl1.SelectedTab;
                 int index = Controls.GetChildIndex(TabControl1);
                 TabControl1.SelectedTab = Main;
