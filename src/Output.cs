@@ -33,6 +33,7 @@ namespace AnimeYuGiOhCardMaker
                 System.IO.File.WriteAllText(dirPath + "\\batch.txt", "//Please write all card names exactly as they are; ensure there is only one card name per line." + "\r\n" + "//Once you added some cards below. Relaunch app to start batch.");
                 System.Diagnostics.Process.Start(dirPath + "\\batch.txt");
                 Close();
+                return;
             }
 
             My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", (System.Net.ICredentials)null, false, 30000, true);
