@@ -462,8 +462,7 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         private void Button2_Click(object sender, EventArgs e)
         {
-            // Only a Yes answer lets the send go ahead. A No answer falls through to the
-            // missing-fields message.
+            // Only a Yes answer lets the send go ahead, or shows the missing-fields message.
             MsgBoxResult msgBoxResult = Interaction.MsgBox("Make sure that you have entered enough details so that we know exactly how the problem was caused, otherwise it is rather useless to report the bug.\r\nAre you ready to submit?", MsgBoxStyle.YesNo, "Are you ready?");
             // CompareString treats null as an empty string, so each test means "field is not
             // empty". The non-short-circuit & evaluates all four operands. In anonymous mode,
@@ -473,6 +472,8 @@ namespace AnimeYuGiOhCardMaker
                 try
                 {
                     this.Mail.Subject = this.TextBox1.Text + " reported by " + this.TextBox2.Text;
+                    this.Mail.To.Clear();
+                    this.Mail.Attachments.Clear();
                     this.Mail.To.Add("project-inbox@tracker.example");
                     // The sending address stays fixed to match the SMTP credentials. The
                     // reporter's entry becomes only the display name.
@@ -502,7 +503,7 @@ namespace AnimeYuGiOhCardMaker
                     // SmtpClient's EnableSsl uses STARTTLS, which fits submission port 587.
                     // SmtpClient does not do implicit TLS.
                     this.SMTP.EnableSsl = true;
-                    this.SMTP.Credentials = new System.Net.NetworkCredential("bugreporter@mail.example", "SMTP_PASSWORD_PLACEHOLDER");
+                    this.SMTP.Credentials = new System.Net.NetworkCredential("bugreporter@mail.example", My.MySettingsProperty.Settings.Testy5);
                     this.SMTP.Port = Conversions.ToInteger("587");
                     this.SMTP.EnableSsl = true;
                     // Blocks the UI thread until the server answers or the client timeout elapses.
@@ -514,14 +515,18 @@ namespace AnimeYuGiOhCardMaker
                 }
                 catch (Exception ex)
                 {
-                    // Any failure is swallowed here, including a missing attachment file. The
-                    // handler returns with no message, and the form stays open with its input.
+                    // Any failure, including a missing attachment file, is shown, and the form
+                    // stays open with its input.
                     ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox("An error occured while trying to send the bug report:\r\n" + ex.Message, MsgBoxStyle.Exclamation, "Error");
                     ProjectData.ClearProjectError();
                     return;
                 }
             }
-            Interaction.MsgBox("Please fill in the missing spaces.", MsgBoxStyle.Exclamation, "Error");
+            if (msgBoxResult == MsgBoxResult.Yes)
+            {
+                Interaction.MsgBox("Please fill in the missing spaces.", MsgBoxStyle.Exclamation, "Error");
+            }
         }
 
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)

@@ -25,6 +25,7 @@ namespace AnimeYuGiOhCardMaker
             try
             {
                 Bugs.Mail.Subject = "Automated Bug Report";
+                Bugs.Mail.To.Clear();
                 Bugs.Mail.To.Add("project-inbox@tracker.example");
                 Bugs.Mail.From = new MailAddress("bugreporter@mail.example");
                 Bugs.Mail.Body = string.Format("AYGOCM Version: {0}\r\nOS Version: {1}\r\n\r\nError Title: {2}\r\n\r\nError Message: {3}", new object[]
@@ -35,7 +36,7 @@ namespace AnimeYuGiOhCardMaker
                     s
                 });
                 Bugs.SMTP.EnableSsl = true;
-                Bugs.SMTP.Credentials = new System.Net.NetworkCredential("bugreporter@mail.example", "SMTP_PASSWORD_PLACEHOLDER");
+                Bugs.SMTP.Credentials = new System.Net.NetworkCredential("bugreporter@mail.example", My.MySettingsProperty.Settings.Testy5);
                 Bugs.SMTP.Port = Conversions.ToInteger("587");
                 Bugs.SMTP.EnableSsl = true;
                 Bugs.SMTP.Send(Bugs.Mail);

@@ -327,16 +327,25 @@ namespace AnimeYuGiOhCardMaker
             string pagetocheck = Convert.ToString(Urls.UpdateLog);
             // The changelog is read synchronously on the UI thread, so the dialog does not respond
             // until the whole text has arrived.
-            WebClient client = new WebClient();
-            Stream stream = client.OpenRead(pagetocheck);
-            StreamReader strReader = new StreamReader(stream);
-            RichTextBox1.Text = strReader.ReadToEnd();
-            strReader.Close();
+            try
+            {
+                WebClient client = new WebClient();
+                Stream stream = client.OpenRead(pagetocheck);
+                StreamReader strReader = new StreamReader(stream);
+                RichTextBox1.Text = strReader.ReadToEnd();
+                strReader.Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Interaction.MsgBox("An error occured while trying to load the changelog:\r\n" + ex.Message, MsgBoxStyle.Exclamation, "Error");
+                ProjectData.ClearProjectError();
+            }
         }
 
         /// <summary>
-        /// The tester flag picks the tester download address over the regular one. Any exception
-        /// from Process.Start is recorded, cleared and dropped, so the user sees no error.
+        /// The tester flag picks the tester download address over the regular one. An exception
+        /// from Process.Start is shown to the user.
         /// </summary>
         private void UpdateProgram([Optional()][DefaultParameterValue(false)] ref bool tester)
         {
@@ -356,6 +365,8 @@ namespace AnimeYuGiOhCardMaker
             {
                 ProjectData.SetProjectError(verr);
                 var err = verr;
+                Button4.Visible = false;
+                Interaction.MsgBox("An error occured while trying to start the download:\r\n" + err.Message, MsgBoxStyle.Exclamation, "Error");
                 ProjectData.ClearProjectError();
             }
         }

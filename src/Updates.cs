@@ -71,9 +71,10 @@ namespace AnimeYuGiOhCardMaker
 					string versionOnline = streamReader.ReadToEnd();
 					webResponse.Close();
 					string currentVersion = Application.ProductVersion;
-					// This is a plain ordinal string comparison, so "1.2.1" against "1.2.0" shows
-					// the notice. Any extra characters in the response are compared too.
-					if (string.CompareOrdinal(versionOnline, currentVersion) > 0)
+					// The versions are compared part by part as numbers, so "1.10.0" is newer than
+					// "1.9.0". The served text's surrounding white space, such as a trailing
+					// newline, is left out.
+					if (new Version(versionOnline.Trim()) > new Version(currentVersion))
 					{
 						NewDesign notifyIconCls = My.MyProject.Forms.NewDesign;
 						notifyIconCls.NotifyIcon1.ShowBalloonTip(3000, "Update Available!", "Click Here to download it", ToolTipIcon.Info);

@@ -66,6 +66,15 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Run(() => Ui.Click(form.attach1));
             Assert.Equal(attachment, Ui.Get(() => form.attach1.Text));
             Assert.True(Ui.Get(() => form.attach2.Enabled));
+
+            // The attached file is gone before the send: the error is shown and the form keeps its input.
+            File.Delete(attachment);
+            Ui.Say("Yes");
+            Ui.Say("OK");
+            Ui.Run(() => Ui.Click(form.btn_send));
+            Assert.StartsWith("Error: An error occured while trying to send the bug report:", Ui.Boxes.Last());
+            Assert.Equal(title, Ui.Get(() => form.TextBox1.Text));
+            File.WriteAllText(attachment, "stack trace line");
             Ui.Say("Yes");
             Ui.Say("OK");
             Ui.Run(() => Ui.Click(form.btn_send));

@@ -28,6 +28,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void NewerVersionShowsTheBalloonThatOpensTheChangelog()
         {
             Uri saved = Urls.VersionTester;
+            Uri changelogAddress = Urls.UpdateLog;
             var server = new HttpListener();
             server.Prefixes.Add("http://localhost:18481/");
             server.Start();
@@ -54,11 +55,20 @@ namespace AnimeYuGiOhCardMaker.Tests
                 Ui.Run(() => Ui.Raise(balloon, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
                 string changelog = File.ReadAllText("/var/lib/aygo-stubs/www/app-updates.example/TXT/UpdateLog.txt");
                 Assert.Equal(changelog, Ui.Get(() => MyProject.Forms.UpdateLog.Visible ? MyProject.Forms.UpdateLog.RichTextBox1.Text : null));
+
+                // A changelog the server does not have is reported, and the dialog stays open.
+                Ui.Run(() => MyProject.Forms.UpdateLog.Close());
+                Urls.UpdateLog = new Uri("https://app-updates.example/TXT/Missing.txt");
+                Ui.Say("OK");
+                Ui.Run(() => MyProject.Forms.UpdateLog.Show());
+                Assert.StartsWith("Error: An error occured while trying to load the changelog:", Ui.Boxes.Last());
+                Assert.True(Ui.Get(() => MyProject.Forms.UpdateLog.Visible));
             }
             finally
             {
                 server.Stop();
                 Urls.VersionTester = saved;
+                Urls.UpdateLog = changelogAddress;
                 Ui.Run(() => MyProject.Forms.UpdateLog.Close());
             }
         }
@@ -70,9 +80,10 @@ namespace AnimeYuGiOhCardMaker.Tests
             Uri savedVersion = Urls.Version;
             try
             {
-                // The served version equals the program's: no balloon and no box, so the queued
-                // answer is left for the first retry prompt below. Each check hands its connection
-                // back: a third one to the same server would otherwise wait 100 s and then fail.
+                // The served version, with a trailing newline, equals the program's: no balloon and
+                // no box, so the queued answer is left for the first retry prompt below. Each check
+                // hands its connection back: a third one to the same server would otherwise wait
+                // 100 s and then fail.
                 int seen = Ui.Boxes.Count;
                 int balloons = Balloons();
                 Ui.Say("No");

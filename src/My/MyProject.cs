@@ -174,6 +174,10 @@ namespace AnimeYuGiOhCardMaker.My
         /// <summary>The password of the FTP_USER account.</summary>
         [ApplicationScopedSetting, DefaultSettingValue("aygo-ftp")]
         public string Testy2 { get { return (string)this["Testy2"]; } }
+
+        /// <summary>The password of the bug reporter's mail account.</summary>
+        [ApplicationScopedSetting, DefaultSettingValue("SMTP_PASSWORD_PLACEHOLDER")]
+        public string Testy5 { get { return (string)this["Testy5"]; } }
     }
 }
 
