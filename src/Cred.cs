@@ -286,13 +286,14 @@ namespace AnimeYuGiOhCardMaker
                 meshhh.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
                 meshhh.Body = contentFinal;
                 smtp.EnableSsl = true;
-                smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", "EMAIL_APP_PASSWORD");
+                smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", Settings.Default.Testy4);
                 smtp.Port = Conversions.ToInteger("587");
                 smtp.EnableSsl = true;
                 smtp.Send(meshhh);
             }
             catch (Exception ex)
             {
+                throw; // registerDB shows the error and asks for no code
             }
 
         }

@@ -22,7 +22,7 @@ namespace AnimeYuGiOhCardMaker
                 meshhh.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
                 meshhh.Body = "Dear " + My.MySettingsProperty.Settings.Username + ", " + "\r\n" + "\r\n" + "Use this code to reset your password for Anime Yu-Gi-Oh! Card Maker:" + "\r\n" + numb;
                 smtp.EnableSsl = true;
-                smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", "EMAIL_APP_PASSWORD");
+                smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", My.MySettingsProperty.Settings.Testy4);
                 smtp.Port = Conversions.ToInteger("587");
                 smtp.Send(meshhh);
                 return true;

@@ -18,7 +18,7 @@ namespace AnimeYuGiOhCardMaker
                 var dbName = "TESTERS_DB_USER";
                 var dbAdd = "remotemysql.com";
                 var dbUsr = "TESTERS_DB_USER";
-                var dbPw = "DB_PASSWORD";
+                var dbPw = Settings.Default.Testy3;
 
                 if (Conn != null) Conn.Close();
                 Conn.ConnectionString = $"server={dbAdd}; port=3306; user id={dbUsr}; password={dbPw}; database={dbName}; pooling=true";
@@ -61,6 +61,7 @@ namespace AnimeYuGiOhCardMaker
                 {
                     Interaction.MsgBox(ex.ToString(), MsgBoxStyle.OkOnly, null);
                 }
+                Conn.Close();
 
             }
 

@@ -174,6 +174,14 @@ namespace AnimeYuGiOhCardMaker.My
         /// <summary>The password of the FTP_USER account.</summary>
         [ApplicationScopedSetting, DefaultSettingValue("aygo-ftp")]
         public string Testy2 { get { return (string)this["Testy2"]; } }
+
+        /// <summary>The password of the TESTERS_DB_USER database account.</summary>
+        [ApplicationScopedSetting, DefaultSettingValue("DB_PASSWORD")]
+        public string Testy3 { get { return (string)this["Testy3"]; } }
+
+        /// <summary>The password of the aygocm@mail.example mail account.</summary>
+        [ApplicationScopedSetting, DefaultSettingValue("EMAIL_APP_PASSWORD")]
+        public string Testy4 { get { return (string)this["Testy4"]; } }
     }
 }
 
