@@ -70,13 +70,18 @@ namespace AnimeYuGiOhCardMaker
                                 {
                                     usp = Interaction.InputBox("Please enter a new password: ", "Reset Password");
 
-                                    if (!string.IsNullOrEmpty(usp))
+                                    if (string.IsNullOrEmpty(usp))
+                                    {
+                                        return;
+                                    }
+
+                                    if (usp.Length >= 5)
                                     {
                                         UPS.Main(lblEmail.Text, usp);
                                         return;
                                     }
 
-                                    if (usp.Length < 4)
+                                    if (usp.Length < 5)
                                     {
                                         Interaction.MsgBox("Passwords needs to have at least 5 characters.", MsgBoxStyle.Exclamation, "Error!");
                                     }

@@ -68,12 +68,14 @@ namespace AnimeYuGiOhCardMaker
 
                         Application.Restart();
                     }
+                    dbconn.Close();
                 }
 
             }
             catch (Exception ex)
             {
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null); // show error msgbox
+                dbconn.Close();
             }
 
         }
@@ -126,7 +128,7 @@ namespace AnimeYuGiOhCardMaker
                         css = null;
                         csh = null;
                         File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
-                        File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + hp); // save credentials as aygo.cred
+                        File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
                         Interaction.MsgBox("Registered successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
                         Settings.Default.Username = username;
                         FTPc.FtpFolderCreate(Settings.Default.Username);
@@ -154,6 +156,7 @@ namespace AnimeYuGiOhCardMaker
         {
             bool loggedin = true;
             Settings.Default.LoggedIn = false; // kept from the last run until this sign-in says otherwise
+            Settings.Default.isBanned = false; // likewise
 
             try // attempt
             {
@@ -187,6 +190,8 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null); // show error msgbox
+                dbconn.Close();
+                return;
             }
 
             if (success) // if else statement, if success is true
@@ -203,11 +208,11 @@ namespace AnimeYuGiOhCardMaker
                 {
                     MyProject.Forms.LoginForm.Close(); // close login form
                     File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
-                    File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + pwd); // save credentials as aygo.cred
+                    File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(pwd)); // save credentials as aygo.cred, the password protected for this user
                 }
 
             }
-            dbcomm.CommandText = "SELECT * FROM Acc WHERE email LIKE @e AND isBanned=1";
+            dbcomm.CommandText = "SELECT * FROM Acc WHERE email=@e AND isBanned=1";
             dbcomm.Parameters.Clear();
             dbcomm.Parameters.AddWithValue("@e", email);
             object isBanned = dbcomm.ExecuteScalar();
@@ -252,6 +257,24 @@ namespace AnimeYuGiOhCardMaker
             byte[] bytes = Encoding.UTF8.GetBytes(pwd + ss); // convert pwd + salt (ss) in bytes
 
             return Convert.ToBase64String(new SHA512Managed().ComputeHash(bytes)); // return hashed string
+        }
+
+        /* the password as aygo.cred keeps it: protected for this user (DPAPI), in base64 */
+        public static string Protect(string pwd)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(pwd), null, DataProtectionScope.CurrentUser));
+        }
+
+        public static string Unprotect(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception ex)
+            {
+                return saved; // a password an earlier version saved as it is
+            }
         }
 
         public int num;

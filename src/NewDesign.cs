@@ -725,7 +725,7 @@ namespace AnimeYuGiOhCardMaker
             if (File.Exists(cred))
             {
                 email = PublicFunctions.GetSettingItem(cred, "E");
-                new Cred().loginDB(email, PublicFunctions.GetSettingItem(cred, "P"), true);
+                new Cred().loginDB(email, Cred.Unprotect(PublicFunctions.GetSettingItem(cred, "P")), true);
                 code = PublicFunctions.GetSettingItem(cred, "C");
                 if (!string.IsNullOrEmpty(code))
                 {

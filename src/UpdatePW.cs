@@ -32,13 +32,14 @@ namespace AnimeYuGiOhCardMaker
                 css = null;
                 csh = null;
                 File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
-                File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + hp); // save credentials as aygo.cred
+                File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
                 Interaction.MsgBox("Password changed successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
 
                 dbconn.Close();
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null); // show error msgbox
                 dbconn.Close();
             }
         }

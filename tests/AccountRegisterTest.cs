@@ -20,7 +20,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal(user, row[0]);
             Assert.Equal(1, row[3]);
             Assert.True(Accounts.HasPassword(email, "secret1"));
-            Assert.Equal("E: " + email + "\r\nP: secret1", File.ReadAllText(Accounts.CredFile));
+            Assert.True(Accounts.Saved(email, "secret1"));
             Assert.True(Directory.Exists(Path.Combine(Accounts.Ftp, user)));
             Assert.True(Accounts.Listed(user, true));
 

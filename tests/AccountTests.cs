@@ -30,7 +30,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal(email, MyProject.Forms.NewDesign.email);
             Assert.True(form.IsDisposed);
             Assert.Equal(2, Accounts.Row(email)[3]);
-            Assert.Equal("E: " + email + "\r\nP: secret1", File.ReadAllText(Accounts.CredFile));
+            Assert.True(Accounts.Saved(email, "secret1"));
         }
 
         [Fact]
@@ -50,6 +50,12 @@ namespace AnimeYuGiOhCardMaker.Tests
             Accounts.SignIn(email, "secret1");
 
             Assert.True(MySettingsProperty.Settings.isBanned);
+
+            // Another account, whose email has "_" where the banned one has a letter, is not banned.
+            string other = email.Replace("@", "_@").Remove(email.IndexOf('@') - 1, 1);
+            Accounts.Register(user + "x", other, "secret1");
+            Accounts.SignIn(other, "secret1");
+            Assert.False(MySettingsProperty.Settings.isBanned);
         }
     }
 
@@ -96,6 +102,23 @@ namespace AnimeYuGiOhCardMaker.Tests
             Ui.Say("OK", code == "1234567" ? "7654321" : "1234567");
             Ui.Say("OK");
             Ui.Say("OK", code);
+            Ui.Say("OK", "abc");
+            Ui.Say("OK");
+            Ui.Say("Cancel");
+            Accounts.End(step);
+            Assert.Contains("Error!: Passwords needs to have at least 5 characters.", Ui.Boxes);
+            Assert.True(Accounts.HasPassword(email, "secret1"));
+
+            Ui.Say("Yes");
+            step = Accounts.Begin(() => Accounts.ClickLink(MyProject.Forms.AccountPage.lnkChangePassword));
+            string first = code;
+            for (int i = 0; i < 100 && code == first; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                code = Accounts.MailedCode(email, "AYGOCM Password Reset");
+            }
+
+            Ui.Say("OK", code);
             Ui.Say("OK", "secret2");
             Ui.Say("OK");
             Accounts.End(step);
@@ -103,7 +126,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Contains("Error!: Invalid code, try again.", Ui.Boxes);
             Assert.Equal("Success!: Password changed successfully! Please log in...", Ui.Boxes.Last());
             Assert.True(Accounts.HasPassword(email, "secret2"));
-            Assert.Equal("E: " + email + "\r\nP: secret2", File.ReadAllText(Accounts.CredFile));
+            Assert.True(Accounts.Saved(email, "secret2"));
         }
 
         [Fact]

@@ -145,6 +145,13 @@ namespace AnimeYuGiOhCardMaker.Tests
             return new Cred().csh(password, (string)row[2]) == (string)row[1];
         }
 
+        /// <summary>Whether aygo.cred holds the email, and the password only protected.</summary>
+        public static bool Saved(string email, string password)
+        {
+            string text = File.ReadAllText(CredFile);
+            return text.StartsWith("E: " + email + "\r\nP: ") && !text.Contains(password);
+        }
+
         /// <summary>Adds a tester code (the test's own values), as the people running the program do: as root.</summary>
         public static void AddTester(string code, string email)
         {
