@@ -10,6 +10,17 @@ namespace AnimeYuGiOhCardMaker
     {
         private const string FtpBase = "ftp://files.000webhost.com/AYGO/";
 
+        /* a WebClient whose FTP requests use SSL, as the other requests here do */
+        private class SslWebClient : WebClient
+        {
+            protected override WebRequest GetWebRequest(Uri address)
+            {
+                var request = base.GetWebRequest(address);
+                ((FtpWebRequest)request).EnableSsl = true;
+                return request;
+            }
+        }
+
         private static bool TryGetFtpUri(string name, out Uri uri)
         {
             uri = null;
@@ -33,7 +44,7 @@ namespace AnimeYuGiOhCardMaker
         public static bool UploadFile(string _FileName, string _UploadPath)
         {
             var _FI = new FileInfo(_FileName);
-            if (!TryGetFtpUri(My.MySettingsProperty.Settings.Username, out var _Target))
+            if (!TryGetFtpUri(My.MySettingsProperty.Settings.Username + "/" + _UploadPath + "/" + _FI.Name, out var _Target))
                 return false;
             var _FtpWebRequest = (FtpWebRequest)WebRequest.Create(_Target);
             _FtpWebRequest.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);
@@ -64,6 +75,7 @@ namespace AnimeYuGiOhCardMaker
             }
             catch (Exception ex)
             {
+                _FS.Close();
                 MessageBox.Show(ex.Message, "Upload Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -80,6 +92,7 @@ namespace AnimeYuGiOhCardMaker
                 request.UseBinary = true;
                 request.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);
                 request.Method = "RMD";
+                request.EnableSsl = true;
 
                 var response = (FtpWebResponse)request.GetResponse();
                 streamObj = response.GetResponseStream();
@@ -110,6 +123,7 @@ namespace AnimeYuGiOhCardMaker
                 request.UseBinary = true;
                 request.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);
                 request.Method = "MKD";
+                request.EnableSsl = true;
 
                 var response = (FtpWebResponse)request.GetResponse();
                 streamObj = response.GetResponseStream();
@@ -131,7 +145,7 @@ namespace AnimeYuGiOhCardMaker
 
         public static void UpdateListFile(bool Create = true)
         { 
-            var webClient = new WebClient();
+            var webClient = new SslWebClient();
             try
             {
                 webClient.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);

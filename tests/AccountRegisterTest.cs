@@ -24,6 +24,13 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.True(Directory.Exists(Path.Combine(Accounts.Ftp, user)));
             Assert.True(Accounts.Listed(user, true));
 
+            // A file uploaded to a path of the user's folder lands there.
+            Directory.CreateDirectory(Path.Combine(Accounts.Ftp, user, "cards"));
+            string card = Path.Combine(Path.GetTempPath(), user + ".png");
+            File.WriteAllText(card, "card");
+            Assert.True(Ui.Get(() => FTPc.UploadFile(card, "cards")));
+            Assert.Equal("card", File.ReadAllText(Path.Combine(Accounts.Ftp, user, "cards", user + ".png")));
+
             // The same email again, under another name, is refused before any mail is sent.
             Ui.Say("OK");
             Ui.Run(() =>
