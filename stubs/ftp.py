@@ -1,5 +1,5 @@
 # Stand-in for the FTP server at files.000webhost.com: Debian's pyftpdlib with explicit TLS
-# (AUTH TLS, optional, as WebClient fetches clientlist.dat in plain), one user, FTP_USER.
+# (AUTH TLS, required on the control and data channels), one user, FTP_USER.
 # Usage: ftp.py ROOT PASSWORD CERT KEY
 import sys
 from pyftpdlib.authorizers import DummyAuthorizer
@@ -12,4 +12,6 @@ authorizer.add_user("FTP_USER", password, root, perm="elradfmw")
 TLS_FTPHandler.authorizer = authorizer
 TLS_FTPHandler.certfile = cert
 TLS_FTPHandler.keyfile = key
+TLS_FTPHandler.tls_control_required = True
+TLS_FTPHandler.tls_data_required = True
 FTPServer(("127.0.0.1", 21), TLS_FTPHandler).serve_forever()
