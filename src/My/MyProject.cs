@@ -175,6 +175,14 @@ namespace AnimeYuGiOhCardMaker.My
         [ApplicationScopedSetting, DefaultSettingValue("aygo-ftp")]
         public string Testy2 { get { return (string)this["Testy2"]; } }
 
+        /// <summary>The password of the TESTERS_DB_USER database account.</summary>
+        [ApplicationScopedSetting, DefaultSettingValue("DB_PASSWORD")]
+        public string Testy3 { get { return (string)this["Testy3"]; } }
+
+        /// <summary>The password of the aygocm@mail.example mail account.</summary>
+        [ApplicationScopedSetting, DefaultSettingValue("EMAIL_APP_PASSWORD")]
+        public string Testy4 { get { return (string)this["Testy4"]; } }
+
         /// <summary>The password of the bug reporter's mail account.</summary>
         [ApplicationScopedSetting, DefaultSettingValue("SMTP_PASSWORD_PLACEHOLDER")]
         public string Testy5 { get { return (string)this["Testy5"]; } }
