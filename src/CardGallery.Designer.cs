@@ -504,10 +504,12 @@ namespace AnimeYuGiOhCardMaker
             {
                 DoWorkEventHandler handler = BackgroundWorker1_DoWork;
                 ProgressChangedEventHandler handler1 = BackgroundWorker1_ProgressChanged;
+                RunWorkerCompletedEventHandler handler2 = BackgroundWorker1_RunWorkerCompleted;
                 if (_BackgroundWorker1 != null)
                 {
                     _BackgroundWorker1.DoWork -= handler;
                     _BackgroundWorker1.ProgressChanged -= handler1;
+                    _BackgroundWorker1.RunWorkerCompleted -= handler2;
                 }
 
                 _BackgroundWorker1 = value;
@@ -515,6 +517,7 @@ namespace AnimeYuGiOhCardMaker
                 {
                     _BackgroundWorker1.DoWork += handler;
                     _BackgroundWorker1.ProgressChanged += handler1;
+                    _BackgroundWorker1.RunWorkerCompleted += handler2;
                 }
             }
         }

@@ -42,6 +42,7 @@ namespace AnimeYuGiOhCardMaker
 
         private ImageList imgList;
         private readonly Size imgSize;
+        private bool reloadPending;
 
         private void CardGallery_Load(object sender, EventArgs e)
         {
@@ -53,6 +54,7 @@ namespace AnimeYuGiOhCardMaker
             imgList.ColorDepth = ColorDepth.Depth32Bit;
             // Without this, ReportProgress throws and nothing reaches ProgressChanged.
             BackgroundWorker1.WorkerReportsProgress = true;
+            BackgroundWorker1.WorkerSupportsCancellation = true;
             ReloadListView();
         }
 
@@ -171,9 +173,15 @@ namespace AnimeYuGiOhCardMaker
 
         public void ReloadListView()
         {
+            // RunWorkerAsync throws if the worker is still busy, so a reload asked for while one
+            // is loading cancels it and starts once it has completed.
+            if (BackgroundWorker1.IsBusy)
+            {
+                reloadPending = true;
+                BackgroundWorker1.CancelAsync();
+                return;
+            }
             ClearStuff();
-            // RunWorkerAsync throws if the worker is still busy, so a reload must not start while
-            // one is loading.
             BackgroundWorker1.RunWorkerAsync();
         }
 
@@ -182,9 +190,10 @@ namespace AnimeYuGiOhCardMaker
             string[] Files = Directory.GetFiles(My.MySettingsProperty.Settings.GalleryLocation);
             foreach (string File in Files)
             {
-                // Matching is by case-sensitive substring anywhere in the path, so "a.PNG" is
-                // skipped.
-                if (File.Contains(".jpg") | File.Contains(".png") | File.Contains(".jpeg") | File.Contains(@".bmp"))
+                if (BackgroundWorker1.CancellationPending)
+                    return;
+                // Matching is by caseless substring anywhere in the path, so "a.PNG" is listed.
+                if (File.ToLower().Contains(".jpg") | File.ToLower().Contains(".png") | File.ToLower().Contains(".jpeg") | File.ToLower().Contains(@".bmp"))
                 {
                     // The percentage is 100 divided by files left plus one, e.g. 10 files with 4
                     // already listed gives 100 / 7 ≈ 14. Each image travels in UserState, so
@@ -201,6 +210,15 @@ namespace AnimeYuGiOhCardMaker
             // The index Count - 1 points at the image added just above, so the image must be added
             // before the item.
             ListView1.Items.Add(Result.FileName, imgList.Images.Count - 1);
+        }
+
+        private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (reloadPending)
+            {
+                reloadPending = false;
+                ReloadListView();
+            }
         }
 
         private void RefreshToolStripMenuItem_Click(object sender, EventArgs e)
