@@ -41,7 +41,8 @@ namespace AnimeYuGiOhCardMaker
                 {
                     if (item is TextBox | item is Button)
                     {
-                        ((Control)item).BackColor = L;
+                        // A text box takes no transparent background.
+                        ((Control)item).BackColor = item is TextBox ? SystemColors.Window : L;
                         ((Control)item).ForeColor = Color.Black;
                     }
                 }

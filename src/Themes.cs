@@ -22,7 +22,7 @@ namespace AnimeYuGiOhCardMaker
             // Save theme id to file
             if (!File.Exists(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\Theme.aygo"))
             {
-                File.WriteAllText(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\Theme.aygo", "0");
+                File.WriteAllText(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\Theme.aygo", id.ToString());
             }
             else
             {
