@@ -24,9 +24,9 @@ namespace AnimeYuGiOhCardMaker
             {
                 string Line = reader.ReadLine();
                 // Case-insensitive match; the value skips the colon and one more character, so
-                // "Theme: Dark" gives "Dark".
+                // "Theme: Dark" gives "Dark" and "Theme:" gives "".
                 if (Line.ToLower().StartsWith((Identifier.ToLower() + ":")))
-                    Result = Line.Substring(Identifier.Length + 2);
+                    Result = Line.Substring(Math.Min(Identifier.Length + 2, Line.Length));
             }
 
             reader.Close();
