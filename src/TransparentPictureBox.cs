@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 public class TransparentPictureBox : PictureBox
 {
-    private Color _key;
+    private Color _key = Color.Transparent;
     private Image _image;
 
     public TransparentPictureBox()
