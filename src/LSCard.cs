@@ -90,7 +90,7 @@ namespace AnimeYuGiOhCardMaker {
                         br.Dispose();
                         br.Close();
                         MemoryStream ms = new MemoryStream(mybytearray);
-                        My.MyProject.Forms.NewDesign.Template.Image = Image.FromStream(ms);
+                        My.MyProject.Forms.NewDesign.Template.Image = new Bitmap(Image.FromStream(ms));
                         fs.Close();
                         ms.Close();
                     }
@@ -109,8 +109,8 @@ namespace AnimeYuGiOhCardMaker {
                 My.MySettingsProperty.Settings.DEFValue = PublicFunctions.GetSettingItem(path, "defvalue");
                 My.MyProject.Forms.NewDesign.DEFText.Text = My.MySettingsProperty.Settings.DEFValue;
                 // The artwork is optional, so File.Exists guards it and a missing picture doesn't
-                // abort the load. If it is absent, the editor keeps whatever artwork it already
-                // showed.
+                // abort the load. If it is absent, the artwork is cleared and the add-artwork icon
+                // shown again.
                 if (File.Exists(Path.GetDirectoryName(path) + "\\" + My.MySettingsProperty.Settings.LoadLoc + "_cardimage.png"))
                 {
                     using (var fs = new FileStream(Path.GetDirectoryName(path) + "\\" + My.MySettingsProperty.Settings.LoadLoc + "_cardimage.png", FileMode.Open))
@@ -120,7 +120,7 @@ namespace AnimeYuGiOhCardMaker {
                         br.Dispose();
                         br.Close();
                         MemoryStream ms = new MemoryStream(mybytearray);
-                        My.MyProject.Forms.NewDesign.CardImage.BackgroundImage = Image.FromStream(ms);
+                        My.MyProject.Forms.NewDesign.CardImage.BackgroundImage = new Bitmap(Image.FromStream(ms));
                         // The add-artwork icon is hidden only when artwork was actually loaded.
                         My.MyProject.Forms.NewDesign.AddIcon.Visible = false;
                         fs.Dispose();
@@ -128,6 +128,11 @@ namespace AnimeYuGiOhCardMaker {
                         fs.Close();
                         ms.Close();
                     }
+                }
+                else
+                {
+                    My.MyProject.Forms.NewDesign.CardImage.BackgroundImage = null;
+                    My.MyProject.Forms.NewDesign.AddIcon.Visible = true;
                 }
 
                 // This is read after the built-in attribute switch, so a custom attribute image
@@ -141,7 +146,7 @@ namespace AnimeYuGiOhCardMaker {
                         byte[] mybytearray = br.ReadBytes(Convert.ToInt32(fs.Length));
                         br.Close();
                         MemoryStream ms = new MemoryStream(mybytearray);
-                        My.MyProject.Forms.NewDesign.AttributeLayer.Image = Image.FromStream(ms);
+                        My.MyProject.Forms.NewDesign.AttributeLayer.Image = new Bitmap(Image.FromStream(ms));
                         fs.Dispose();
                         ms.Dispose();
                         fs.Close();
@@ -305,7 +310,7 @@ namespace AnimeYuGiOhCardMaker {
                             byte[] mybytearray = br.ReadBytes(Convert.ToInt32(fs.Length));
                             br.Close();
                             MemoryStream ms = new MemoryStream(mybytearray);
-                            My.MyProject.Forms.NewDesign.CardImage.BackgroundImage = Image.FromStream(ms);
+                            My.MyProject.Forms.NewDesign.CardImage.BackgroundImage = new Bitmap(Image.FromStream(ms));
                             My.MyProject.Forms.NewDesign.AddIcon.Visible = false;
                             ms.Dispose();
                             fs.Dispose();
