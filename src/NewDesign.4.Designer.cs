@@ -14,9 +14,9 @@ namespace AnimeYuGiOhCardMaker
             try
             {
                 OpenFileDialog1.Filter = "Image Files (*.jpg, *.gif, *.png, *.bmp)|*.jpg;*.gif;*.png;*.bmp|JPEG Files (*.jpg, *.jpeg)|*.jpg;*.jpeg|PNG Files (*.png)|*.png|BMP Files (*.bmp)|*.bmp|GIF Files (*.gif)|*.gif";
-                DialogResult result = OpenFileDialog1.ShowDialog();
                 OpenFileDialog1.Title = "Add Image";
                 OpenFileDialog1.InitialDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.MyPictures;
+                DialogResult result = OpenFileDialog1.ShowDialog();
 
                 if (result != DialogResult.Cancel)
                 {
@@ -50,9 +50,9 @@ namespace AnimeYuGiOhCardMaker
                 if (OpenFileDialog1.ShowDialog() != DialogResult.Cancel)
                 {
                     AttributeLayer.Image = System.Drawing.Image.FromFile(OpenFileDialog1.FileName);
+                    My.MySettingsProperty.Settings.CustomAttr = true;
+                    My.MySettingsProperty.Settings.AttributeID = 0;
                 }
-                My.MySettingsProperty.Settings.CustomAttr = true;
-                My.MySettingsProperty.Settings.AttributeID = 0;
             }
             catch (Exception ex)
             {
