@@ -17,11 +17,12 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void GetSettingItemMatchesWholeKeysCaselessAndTakesTheLastLine()
         {
             string file = Path.Combine(Ui.Configs, "..", "items.aygo");
-            File.WriteAllText(file, "LevelType: X\r\nLevel: 3\r\nlevel: 5\r\nName: a: b");
+            File.WriteAllText(file, "LevelType: X\r\nLevel: 3\r\nlevel: 5\r\nName: a: b\r\nId:");
             Assert.Equal("5", PublicFunctions.GetSettingItem(file, "LEVEL"));
             Assert.Equal("X", PublicFunctions.GetSettingItem(file, "leveltype"));
             Assert.Equal("a: b", PublicFunctions.GetSettingItem(file, "Name"));
             Assert.Equal("", PublicFunctions.GetSettingItem(file, "Missing"));
+            Assert.Equal("", PublicFunctions.GetSettingItem(file, "Id"));
         }
 
         [Fact]

@@ -200,7 +200,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal((!before, !before), Ui.Get(() => (f.ATKI.Visible, f.DEFI.Visible)));
         }
 
-        // A marker shows a keyed copy of the image it was given.
+        // The image a marker was given; with a TransparencyKey it shows a keyed copy.
         private static object Given(TransparentPictureBox marker)
         {
             return typeof(TransparentPictureBox).GetField("_image", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(marker);
@@ -223,6 +223,7 @@ namespace AnimeYuGiOhCardMaker.Tests
                     Ui.Raise(f.LinkList, "OnSelectedIndexChanged");
                 });
                 Assert.Same(Res.Link_UR, Given(f.Link_UR));
+                Assert.Same(Res.Link_UR, f.Link_UR.Image);
                 Assert.Same(Res.Link_UR, Given(f.Link_UR_Backdrop));
                 Assert.Same(Res.Link_L_Off, Given(f.Link_L));
 
@@ -409,7 +410,11 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal(new[] { "beta.png" }, Ui.Get(() => g.ListView1.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));
 
             new Bitmap(3, 3).Save(Path.Combine(dir, "gamma.png"));
-            Ui.Run(() => g.RefreshToolStripMenuItem.PerformClick());
+            Ui.Run(() =>
+            {
+                g.RefreshToolStripMenuItem.PerformClick();
+                g.RefreshToolStripMenuItem.PerformClick();
+            });
             Ui.Pump(1000);
             Assert.Equal(2, Ui.Get(() => g.ListView1.Items.Count));
             Ui.Run(() => g.Close());
@@ -438,8 +443,19 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Equal((Color.DarkGray, 9, Color.White), (f.BackColor, f.tID, f.Title.ForeColor));
 
             File.WriteAllText(Path.Combine(Ui.Configs, "Theme.aygo"), "0");
-            Ui.Run(() => f.OptnDarkMode.Checked = false);
-            Assert.Equal((SystemColors.Control, 0, Color.Black), (f.BackColor, f.tID, f.Title.ForeColor));
+            var box = new TextBox();
+            Ui.Run(() =>
+            {
+                f.Controls.Add(box);
+                f.OptnDarkMode.Checked = false;
+                f.Controls.Remove(box);
+            });
+            Assert.Equal((SystemColors.Control, 0, Color.Black, SystemColors.Window), (f.BackColor, f.tID, f.Title.ForeColor, box.BackColor));
+
+            File.Delete(Path.Combine(Ui.Configs, "Theme.aygo"));
+            Themes.SaveTheme(9);
+            Assert.Equal("9", File.ReadAllText(Path.Combine(Ui.Configs, "Theme.aygo")));
+            Themes.SaveTheme(0);
         }
 
         [Fact]
