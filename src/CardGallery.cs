@@ -193,7 +193,8 @@ namespace AnimeYuGiOhCardMaker
                 if (BackgroundWorker1.CancellationPending)
                     return;
                 // Matching is by caseless substring anywhere in the path, so "a.PNG" is listed.
-                if (File.ToLower().Contains(".jpg") | File.ToLower().Contains(".png") | File.ToLower().Contains(".jpeg") | File.ToLower().Contains(@".bmp"))
+                string lower = File.ToLower();
+                if (lower.Contains(".jpg") | lower.Contains(".png") | lower.Contains(".jpeg") | lower.Contains(@".bmp"))
                 {
                     // The percentage is 100 divided by files left plus one, e.g. 10 files with 4
                     // already listed gives 100 / 7 ≈ 14. Each image travels in UserState, so
