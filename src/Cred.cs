@@ -86,8 +86,8 @@ namespace AnimeYuGiOhCardMaker
             try
             {
                 connectDB(); // connect to database
-                object css = this.css(); // call random generator
-                object csh = this.csh(hp, Conversions.ToString(css)); // call hash generator
+                object salt = MakeSalt(); // call random generator
+                object hash = HashPassword(hp, Conversions.ToString(salt)); // call hash generator
                 dbcomm = dbconn.CreateCommand(); // create command
                 dbcomm.CommandText = "SELECT * FROM Acc WHERE email=@e"; // check for existing email
                 dbcomm.Parameters.AddWithValue("@e", email);
@@ -121,12 +121,12 @@ namespace AnimeYuGiOhCardMaker
                         dbcomm.CommandText = "INSERT INTO `Acc` (`usr`, `email`, `hashpwd`, `ss`, `count`) VALUES (@u,@e,@p,@s,@c)"; // create new user
                         dbcomm.Parameters.AddWithValue("@u", username); // username
                         dbcomm.Parameters.AddWithValue("@e", email); // email
-                        dbcomm.Parameters.AddWithValue("@p", csh); // hash
-                        dbcomm.Parameters.AddWithValue("@s", css); // salt
+                        dbcomm.Parameters.AddWithValue("@p", hash); // hash
+                        dbcomm.Parameters.AddWithValue("@s", salt); // salt
                         dbcomm.Parameters.AddWithValue("@c", 1); // number of logins (initialized as 1 for first login)
                         dbcomm.ExecuteNonQuery(); // execute non query mysql command
-                        css = null;
-                        csh = null;
+                        salt = null;
+                        hash = null;
                         File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
                         File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
                         Interaction.MsgBox("Registered successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
@@ -169,7 +169,7 @@ namespace AnimeYuGiOhCardMaker
 
                 while (dbread.Read()) // loop while data is still being read
                 {
-                    pd = csh(pwd, dbread.GetString("ss"));// check password
+                    pd = HashPassword(pwd, dbread.GetString("ss"));// check password
                     if (Equals(pd, dbread.GetString("hashpwd"))) // if else statement, if password is correct
                     {
                         count = dbread.GetInt32("count"); // get login count 
@@ -234,7 +234,7 @@ namespace AnimeYuGiOhCardMaker
 
 
         /* random number and hash generator for secure password storage */
-        public string css() // declare css as function
+        public string MakeSalt() // declare MakeSalt as function
         {
 
             string data = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789!@#$%^&*()_+=][}{<>"; // all possibilities for results
@@ -252,9 +252,9 @@ namespace AnimeYuGiOhCardMaker
 
         }
 
-        public string csh(string pwd, string ss) //declare csh as function, by passing two parameters pwd and ss (salt)
+        public string HashPassword(string pwd, string salt) //declare HashPassword as function, by passing two parameters pwd and salt
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(pwd + ss); // convert pwd + salt (ss) in bytes
+            byte[] bytes = Encoding.UTF8.GetBytes(pwd + salt); // convert pwd + salt in bytes
 
             return Convert.ToBase64String(new SHA512Managed().ComputeHash(bytes)); // return hashed string
         }

@@ -21,16 +21,16 @@ namespace AnimeYuGiOhCardMaker
             try
             {
                 connectDB(); // connect to databse
-                object css = this.css(); // call random generator
-                object csh = this.csh(hp, Conversions.ToString(css)); // call hash generator
+                object salt = MakeSalt(); // call random generator
+                object hash = HashPassword(hp, Conversions.ToString(salt)); // call hash generator
                 dbcomm = dbconn.CreateCommand(); // create command
                 dbcomm.CommandText = string.Format("UPDATE `Acc` SET hashpwd=@p, ss=@s WHERE email=@e"); // set new password
-                dbcomm.Parameters.AddWithValue("@p", csh); // hash
-                dbcomm.Parameters.AddWithValue("@s", css); // salt
+                dbcomm.Parameters.AddWithValue("@p", hash); // hash
+                dbcomm.Parameters.AddWithValue("@s", salt); // salt
                 dbcomm.Parameters.AddWithValue("@e", email);
                 dbcomm.ExecuteNonQuery(); // execute non query mysql command
-                css = null;
-                csh = null;
+                salt = null;
+                hash = null;
                 File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
                 File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
                 Interaction.MsgBox("Password changed successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox

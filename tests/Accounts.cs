@@ -142,7 +142,7 @@ namespace AnimeYuGiOhCardMaker.Tests
         public static bool HasPassword(string email, string password)
         {
             var row = Row(email);
-            return new Cred().csh(password, (string)row[2]) == (string)row[1];
+            return new Cred().HashPassword(password, (string)row[2]) == (string)row[1];
         }
 
         /// <summary>Whether aygo.cred holds the email, and the password only protected.</summary>
