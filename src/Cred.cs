@@ -23,7 +23,7 @@ namespace AnimeYuGiOhCardMaker
         public MySqlCommand dbcomm;
         public MySqlDataReader dbread;
 
-        object pd;
+        object hashed;
         bool success;
         int count;
         public Cred()
@@ -80,14 +80,14 @@ namespace AnimeYuGiOhCardMaker
 
         }
 
-        public void registerDB(string username, string email, string hp)
+        public void registerDB(string username, string email, string password)
         {
 
             try
             {
                 connectDB(); // connect to database
                 object salt = MakeSalt(); // call random generator
-                object hash = HashPassword(hp, Conversions.ToString(salt)); // call hash generator
+                object hash = HashPassword(password, Conversions.ToString(salt)); // call hash generator
                 dbcomm = dbconn.CreateCommand(); // create command
                 dbcomm.CommandText = "SELECT * FROM Acc WHERE email=@e"; // check for existing email
                 dbcomm.Parameters.AddWithValue("@e", email);
@@ -128,7 +128,7 @@ namespace AnimeYuGiOhCardMaker
                         salt = null;
                         hash = null;
                         File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
-                        File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
+                        File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(password)); // save credentials as aygo.cred, the password protected for this user
                         Interaction.MsgBox("Registered successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
                         Settings.Default.Username = username;
                         FTPc.FtpFolderCreate(Settings.Default.Username);
@@ -169,8 +169,8 @@ namespace AnimeYuGiOhCardMaker
 
                 while (dbread.Read()) // loop while data is still being read
                 {
-                    pd = HashPassword(pwd, dbread.GetString("ss"));// check password
-                    if (Equals(pd, dbread.GetString("hashpwd"))) // if else statement, if password is correct
+                    hashed = HashPassword(pwd, dbread.GetString("ss"));// check password
+                    if (Equals(hashed, dbread.GetString("hashpwd"))) // if else statement, if password is correct
                     {
                         count = dbread.GetInt32("count"); // get login count 
 

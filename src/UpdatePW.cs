@@ -16,13 +16,13 @@ namespace AnimeYuGiOhCardMaker
 
         }
 
-        public void Main(string email, string hp)
+        public void Main(string email, string password)
         {
             try
             {
                 connectDB(); // connect to databse
                 object salt = MakeSalt(); // call random generator
-                object hash = HashPassword(hp, Conversions.ToString(salt)); // call hash generator
+                object hash = HashPassword(password, Conversions.ToString(salt)); // call hash generator
                 dbcomm = dbconn.CreateCommand(); // create command
                 dbcomm.CommandText = string.Format("UPDATE `Acc` SET hashpwd=@p, ss=@s WHERE email=@e"); // set new password
                 dbcomm.Parameters.AddWithValue("@p", hash); // hash
@@ -32,7 +32,7 @@ namespace AnimeYuGiOhCardMaker
                 salt = null;
                 hash = null;
                 File.WriteAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "E: " + email + "\r\n"); // save credentials as aygo.cred
-                File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(hp)); // save credentials as aygo.cred, the password protected for this user
+                File.AppendAllText((Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\aygo.cred"), "P: " + Protect(password)); // save credentials as aygo.cred, the password protected for this user
                 Interaction.MsgBox("Password changed successfully! Please log in...", MsgBoxStyle.Information, "Success!"); // show success msgbox
 
                 dbconn.Close();
