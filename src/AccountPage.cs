@@ -77,7 +77,7 @@ namespace AnimeYuGiOhCardMaker
 
                                     if (usp.Length >= 5)
                                     {
-                                        UPS.Main(lblEmail.Text, usp);
+                                        UPS.ChangePassword(lblEmail.Text, usp);
                                         return;
                                     }
 

@@ -16,7 +16,7 @@ namespace AnimeYuGiOhCardMaker
 
         }
 
-        public void Main(string email, string password)
+        public void ChangePassword(string email, string password)
         {
             try
             {
