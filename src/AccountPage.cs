@@ -64,7 +64,7 @@ namespace AnimeYuGiOhCardMaker
                             }
 
                             double code;
-                            if (double.TryParse(usp, out code) && code == ResetPW.numb)
+                            if (double.TryParse(usp, out code) && code == ResetPW.resetCode)
                             {
                                 while (true)
                                 {

@@ -6,21 +6,21 @@ namespace AnimeYuGiOhCardMaker
 {
     public static class ResetPW
     {
-        public static int numb;
+        public static int resetCode;
 
         /* mails a 7 digit reset code, as Cred.SendEmail mails the confirmation code */
         public static bool Send(string email)
         {
             var meshhh = new MailMessage();
             var smtp = new SmtpClient("smtp.gmail.com");
-            numb = Conversions.ToInteger(new Cred().RandomNum()); // 7 digits
+            resetCode = Conversions.ToInteger(new Cred().RandomNum()); // 7 digits
 
             try
             {
                 meshhh.Subject = "AYGOCM Password Reset";
                 meshhh.To.Add(email);
                 meshhh.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
-                meshhh.Body = "Dear " + My.MySettingsProperty.Settings.Username + ", " + "\r\n" + "\r\n" + "Use this code to reset your password for Anime Yu-Gi-Oh! Card Maker:" + "\r\n" + numb;
+                meshhh.Body = "Dear " + My.MySettingsProperty.Settings.Username + ", " + "\r\n" + "\r\n" + "Use this code to reset your password for Anime Yu-Gi-Oh! Card Maker:" + "\r\n" + resetCode;
                 smtp.EnableSsl = true;
                 smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", My.MySettingsProperty.Settings.Testy4);
                 smtp.Port = Conversions.ToInteger("587");
