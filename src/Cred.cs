@@ -298,21 +298,21 @@ namespace AnimeYuGiOhCardMaker
 
         private void SendEmail(string username, string email, string content)
         {
-            var meshhh = new MailMessage();
+            var message = new MailMessage();
             var smtp = new SmtpClient("smtp.gmail.com");
             string contentFinal = "Dear " + username + ", " + "\r\n" + "\r\n" + "Use this code to confirm your Account creation for Anime Yu-Gi-Oh! Card Maker:" + "\r\n" + content;
 
             try
             {
-                meshhh.Subject = "AYGOCM Account Confirmation";
-                meshhh.To.Add(email);
-                meshhh.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
-                meshhh.Body = contentFinal;
+                message.Subject = "AYGOCM Account Confirmation";
+                message.To.Add(email);
+                message.From = new MailAddress("aygocm@mail.example", "Team AYGOCM");
+                message.Body = contentFinal;
                 smtp.EnableSsl = true;
                 smtp.Credentials = new System.Net.NetworkCredential("aygocm@mail.example", Settings.Default.Testy4);
                 smtp.Port = Conversions.ToInteger("587");
                 smtp.EnableSsl = true;
-                smtp.Send(meshhh);
+                smtp.Send(message);
             }
             catch (Exception ex)
             {
