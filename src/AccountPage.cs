@@ -47,41 +47,41 @@ namespace AnimeYuGiOhCardMaker
             if (Interaction.MsgBox("Are you sure you want to change your password?", MsgBoxStyle.YesNo, "Warning!") == MsgBoxResult.Yes)
             {
                 chkEmail chkeml = new chkEmail();
-                UpdatePW UPS = new UpdatePW();
+                UpdatePW passwordUpdate = new UpdatePW();
 
                 if (chkeml.Check(lblEmail.Text))
                 {
                     if (ResetPW.Send(lblEmail.Text))
                     {
-                        string usp;
+                        string input;
 
                         while (true)
                         {
-                            usp = Interaction.InputBox("A reset code has been sent to your email, please enter it below:", "Reset Password");
-                            if (string.IsNullOrEmpty(usp))
+                            input = Interaction.InputBox("A reset code has been sent to your email, please enter it below:", "Reset Password");
+                            if (string.IsNullOrEmpty(input))
                             {
                                 return;
                             }
 
                             double code;
-                            if (double.TryParse(usp, out code) && code == ResetPW.resetCode)
+                            if (double.TryParse(input, out code) && code == ResetPW.resetCode)
                             {
                                 while (true)
                                 {
-                                    usp = Interaction.InputBox("Please enter a new password: ", "Reset Password");
+                                    input = Interaction.InputBox("Please enter a new password: ", "Reset Password");
 
-                                    if (string.IsNullOrEmpty(usp))
+                                    if (string.IsNullOrEmpty(input))
                                     {
                                         return;
                                     }
 
-                                    if (usp.Length >= 5)
+                                    if (input.Length >= 5)
                                     {
-                                        UPS.ChangePassword(lblEmail.Text, usp);
+                                        passwordUpdate.ChangePassword(lblEmail.Text, input);
                                         return;
                                     }
 
-                                    if (usp.Length < 5)
+                                    if (input.Length < 5)
                                     {
                                         Interaction.MsgBox("Passwords needs to have at least 5 characters.", MsgBoxStyle.Exclamation, "Error!");
                                     }
