@@ -111,8 +111,7 @@ namespace AnimeYuGiOhCardMaker
 
         private void btnDeleteAcc_Click(object sender, EventArgs e)
         {
-            Cred del = new Cred();
-            del.deleteDB(lblUsr.Text, lblEmail.Text);
+            new Cred().deleteDB(lblUsr.Text, lblEmail.Text);
         }
     }
 }
