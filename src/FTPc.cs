@@ -43,8 +43,8 @@ namespace AnimeYuGiOhCardMaker
 
         public static bool UploadFile(string _FileName, string _UploadPath)
         {
-            var _FI = new FileInfo(_FileName);
-            if (!TryGetFtpUri(My.MySettingsProperty.Settings.Username + "/" + _UploadPath + "/" + _FI.Name, out var _Target))
+            var _FileInfo = new FileInfo(_FileName);
+            if (!TryGetFtpUri(My.MySettingsProperty.Settings.Username + "/" + _UploadPath + "/" + _FileInfo.Name, out var _Target))
                 return false;
             var _FtpWebRequest = (FtpWebRequest)WebRequest.Create(_Target);
             _FtpWebRequest.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);
@@ -52,30 +52,30 @@ namespace AnimeYuGiOhCardMaker
             _FtpWebRequest.Timeout = 20000;
             _FtpWebRequest.Method = "STOR";
             _FtpWebRequest.UseBinary = true;
-            _FtpWebRequest.ContentLength = _FI.Length;
+            _FtpWebRequest.ContentLength = _FileInfo.Length;
             _FtpWebRequest.EnableSsl = true;
 
             int _BufferLength = 2048;
             byte[] _FileContent = new byte[_BufferLength];
-            FileStream _FS = _FI.OpenRead();
+            FileStream _FileStream = _FileInfo.OpenRead();
             try
             {
                 Stream _Stream = _FtpWebRequest.GetRequestStream();
-                int _ContentLen = _FS.Read(_FileContent, 0, _BufferLength);
+                int _ContentLen = _FileStream.Read(_FileContent, 0, _BufferLength);
                 while ((_ContentLen != 0))
                 {
                     _Stream.Write(_FileContent, 0, _ContentLen);
-                    _ContentLen = _FS.Read(_FileContent, 0, _BufferLength);
+                    _ContentLen = _FileStream.Read(_FileContent, 0, _BufferLength);
                 }
                 _Stream.Close();
                 _Stream.Dispose();
-                _FS.Close();
-                _FS.Dispose();
+                _FileStream.Close();
+                _FileStream.Dispose();
                 return true;
             }
             catch (Exception ex)
             {
-                _FS.Close();
+                _FileStream.Close();
                 MessageBox.Show(ex.Message, "Upload Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
