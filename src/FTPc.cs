@@ -165,7 +165,7 @@ namespace AnimeYuGiOhCardMaker
             }
             catch (WebException ex)
             {
-                throw new Exception(ex.Message.ToString());
+                throw new Exception(ex.Message);
             }
         }
     }
