@@ -13,21 +13,21 @@ namespace AnimeYuGiOhCardMaker
 		{
 			// Both files live under Documents\AYGO\Configs. File.WriteAllText does not create that
 			// folder.
-			var dir = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdatePreferences.aygo";
-			var day = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdateDay.aygo";
+			var preferenceFile = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdatePreferences.aygo";
+			var dayFile = My.MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\UpdateDay.aygo";
 
-			if (!File.Exists(day))
+			if (!File.Exists(dayFile))
 			{
-				File.WriteAllText(day, "Monday");
+				File.WriteAllText(dayFile, "Monday");
 			}
 
-			if (File.Exists(dir))
+			if (File.Exists(preferenceFile))
 			{
 				// "Always" checks on every call. "Once a week" checks only when the stored day
 				// name equals today's, e.g. "Monday". Any other value never checks.
-				if (File.ReadAllText(dir) != "Always")
+				if (File.ReadAllText(preferenceFile) != "Always")
 				{
-					if (File.ReadAllText(dir) == "Once a week" & File.ReadAllText(day).ToString() == My.MyProject.Computer.Clock.LocalTime.DayOfWeek.ToString())
+					if (File.ReadAllText(preferenceFile) == "Once a week" & File.ReadAllText(dayFile) == My.MyProject.Computer.Clock.LocalTime.DayOfWeek.ToString())
 					{
 						Check(true);
 					}
@@ -40,7 +40,7 @@ namespace AnimeYuGiOhCardMaker
 			else
 			{
 				// A missing preference file is created with "Always", and this run checks.
-				File.WriteAllText(dir, "Always");
+				File.WriteAllText(preferenceFile, "Always");
 				Check(true);
 			}
 		}
@@ -76,8 +76,7 @@ namespace AnimeYuGiOhCardMaker
 					// newline, is left out.
 					if (new Version(versionOnline.Trim()) > new Version(currentVersion))
 					{
-						NewDesign notifyIconCls = My.MyProject.Forms.NewDesign;
-						notifyIconCls.NotifyIcon1.ShowBalloonTip(3000, "Update Available!", "Click Here to download it", ToolTipIcon.Info);
+						My.MyProject.Forms.NewDesign.NotifyIcon1.ShowBalloonTip(3000, "Update Available!", "Click Here to download it", ToolTipIcon.Info);
 					}
 
 					break;
