@@ -364,9 +364,8 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception verr)
             {
                 ProjectData.SetProjectError(verr);
-                var err = verr;
                 Button4.Visible = false;
-                Interaction.MsgBox("An error occured while trying to start the download:\r\n" + err.Message, MsgBoxStyle.Exclamation, "Error");
+                Interaction.MsgBox("An error occured while trying to start the download:\r\n" + verr.Message, MsgBoxStyle.Exclamation, "Error");
                 ProjectData.ClearProjectError();
             }
         }
