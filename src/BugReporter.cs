@@ -310,7 +310,7 @@ namespace AnimeYuGiOhCardMaker
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = this.Button2_Click;
+                EventHandler value2 = this.btn_send_Click;
                 Button btn_send = this._btn_send;
                 if (btn_send != null)
                 {
@@ -460,7 +460,7 @@ namespace AnimeYuGiOhCardMaker
         /// Sends the manual report. It needs a title, a description, a reply address and a Yes
         /// answer.
         /// </summary>
-        private void Button2_Click(object sender, EventArgs e)
+        private void btn_send_Click(object sender, EventArgs e)
         {
             // Only a Yes answer lets the send go ahead, or shows the missing-fields message.
             MsgBoxResult msgBoxResult = Interaction.MsgBox("Make sure that you have entered enough details so that we know exactly how the problem was caused, otherwise it is rather useless to report the bug.\r\nAre you ready to submit?", MsgBoxStyle.YesNo, "Are you ready?");
