@@ -480,17 +480,17 @@ namespace AnimeYuGiOhCardMaker
                     this.Mail.From = new MailAddress("bugreporter@mail.example", this.TextBox2.Text);
                     // Only filled slots are attached, each read as a file path. A slot cleared by
                     // right-click is null and is skipped.
-                    if (Operators.ConditionalCompareObjectNotEqual(this.atment1, null, false))
+                    if (Operators.ConditionalCompareObjectNotEqual(this.attachment1, null, false))
                     {
-                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.atment1)));
+                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.attachment1)));
                     }
-                    if (Operators.ConditionalCompareObjectNotEqual(this.atment2, null, false))
+                    if (Operators.ConditionalCompareObjectNotEqual(this.attachment2, null, false))
                     {
-                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.atment2)));
+                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.attachment2)));
                     }
-                    if (Operators.ConditionalCompareObjectNotEqual(this.atment3, null, false))
+                    if (Operators.ConditionalCompareObjectNotEqual(this.attachment3, null, false))
                     {
-                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.atment3)));
+                        this.Mail.Attachments.Add(new Attachment(Conversions.ToString(this.attachment3)));
                     }
                     this.Mail.Body = string.Format("AYGOCM Version: {0}\r\nOS Version: {1}\r\n\r\nError Title: {2}\r\n\r\nError Message: {3}", new object[]
                     {
@@ -553,9 +553,9 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         private void attach3_MouseDown(object sender, MouseEventArgs e)
         {
-            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.atment3, null, false))))
+            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.attachment3, null, false))))
             {
-                this.atment3 = null;
+                this.attachment3 = null;
                 this.attach3.Text = "Add Attachment";
             }
         }
@@ -568,16 +568,16 @@ namespace AnimeYuGiOhCardMaker
             this.diagresult = this.OpenFileDialog1.ShowDialog();
             if (Operators.ConditionalCompareObjectNotEqual(this.diagresult, DialogResult.Cancel, false))
             {
-                this.atment3 = this.OpenFileDialog1.FileName;
+                this.attachment3 = this.OpenFileDialog1.FileName;
                 this.attach3.Text = this.OpenFileDialog1.FileName;
             }
         }
 
         private void attach2_MouseDown(object sender, MouseEventArgs e)
         {
-            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.atment2, null, false))))
+            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.attachment2, null, false))))
             {
-                this.atment2 = null;
+                this.attachment2 = null;
                 this.attach2.Text = "Add Attachment";
             }
         }
@@ -587,7 +587,7 @@ namespace AnimeYuGiOhCardMaker
             this.diagresult = this.OpenFileDialog1.ShowDialog();
             if (Operators.ConditionalCompareObjectNotEqual(this.diagresult, DialogResult.Cancel, false))
             {
-                this.atment2 = this.OpenFileDialog1.FileName;
+                this.attachment2 = this.OpenFileDialog1.FileName;
                 // A pick in slot 2 unlocks slot 3, as slot 1 unlocks slot 2.
                 this.attach3.Enabled = true;
                 this.attach2.Text = this.OpenFileDialog1.FileName;
@@ -596,9 +596,9 @@ namespace AnimeYuGiOhCardMaker
 
         private void attach1_MouseDown(object sender, MouseEventArgs e)
         {
-            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.atment1, null, false))))
+            if (Conversions.ToBoolean(Operators.AndObject(e.Button == MouseButtons.Right, Operators.CompareObjectNotEqual(this.attachment1, null, false))))
             {
-                this.atment1 = null;
+                this.attachment1 = null;
                 this.attach1.Text = "Add Attachment";
             }
         }
@@ -608,7 +608,7 @@ namespace AnimeYuGiOhCardMaker
             this.diagresult = this.OpenFileDialog1.ShowDialog();
             if (Operators.ConditionalCompareObjectNotEqual(this.diagresult, DialogResult.Cancel, false))
             {
-                this.atment1 = this.OpenFileDialog1.FileName;
+                this.attachment1 = this.OpenFileDialog1.FileName;
                 this.attach2.Enabled = true;
                 this.attach1.Text = this.OpenFileDialog1.FileName;
             }
@@ -670,11 +670,11 @@ namespace AnimeYuGiOhCardMaker
         /// <summary>
         /// File path for each attachment slot, or null when the slot is empty.
         /// </summary>
-        private object atment1;
+        private object attachment1;
 
-        private object atment2;
+        private object attachment2;
 
-        private object atment3;
+        private object attachment3;
 
         private object diagresult;
     }
