@@ -17,10 +17,11 @@ namespace AnimeYuGiOhCardMaker
         private static SmtpClient SMTP = new SmtpClient("smtp.gmail.com");
 
         /// <summary>
-        /// eTitle becomes the error title and s the error message, in the same body layout as the
-        /// manual report. Success shows a message box. Any failure is swallowed with no message.
+        /// eTitle becomes the error title and message the error message, in the same body layout as
+        /// the manual report. Success shows a message box. Any failure is swallowed with no
+        /// message.
         /// </summary>
-        public static void SendAutomatedMessage(string s, string eTitle)
+        public static void SendAutomatedMessage(string message, string eTitle)
         {
             try
             {
@@ -33,7 +34,7 @@ namespace AnimeYuGiOhCardMaker
                     My.MyProject.Application.Info.Version.ToString(),
                     Environment.OSVersion.Version.ToString(),
                     eTitle,
-                    s
+                    message
                 });
                 Bugs.SMTP.EnableSsl = true;
                 Bugs.SMTP.Credentials = new System.Net.NetworkCredential("bugreporter@mail.example", My.MySettingsProperty.Settings.Testy5);
