@@ -2837,9 +2837,9 @@ public partial class NewDesign : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged -= CheckBox1_CheckedChanged_1;
+            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged -= OptnDarkMode_CheckedChanged;
             _OptnDarkMode = value;
-            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged += CheckBox1_CheckedChanged_1;
+            if (_OptnDarkMode != null) _OptnDarkMode.CheckedChanged += OptnDarkMode_CheckedChanged;
         }
     }
 

@@ -135,7 +135,7 @@ namespace AnimeYuGiOhCardMaker
         {
             Btn_Minimise.Image = (Image)My.Resources.Resources.Btn_Minimise;
         }
-        private void CheckBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void OptnDarkMode_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox checkbox = OptnDarkMode;
             bool state = checkbox.Checked;
