@@ -124,7 +124,7 @@ namespace AnimeYuGiOhCardMaker
             // Card30
             // 
             Card30.BackColor = Color.White;
-            Card30.Image = (Image)My.Resources.Resources.Link_Monster_V2_1_preview;
+            Card30.Image = My.Resources.Resources.Link_Monster_V2_1_preview;
             Card30.Location = new Point(696, 210);
             Card30.Margin = new Padding(3, 4, 3, 4);
             Card30.Name = "Card30";
@@ -137,7 +137,7 @@ namespace AnimeYuGiOhCardMaker
             // Card29
             // 
             Card29.BackColor = Color.White;
-            Card29.Image = (Image)My.Resources.Resources.Pendulum_DarkSynchro_preview;
+            Card29.Image = My.Resources.Resources.Pendulum_DarkSynchro_preview;
             Card29.Location = new Point(696, 107);
             Card29.Margin = new Padding(3, 4, 3, 4);
             Card29.Name = "Card29";
@@ -150,7 +150,7 @@ namespace AnimeYuGiOhCardMaker
             // Card28
             // 
             Card28.BackColor = Color.White;
-            Card28.Image = (Image)My.Resources.Resources.Pendulum_Xyz_preview;
+            Card28.Image = My.Resources.Resources.Pendulum_Xyz_preview;
             Card28.Location = new Point(696, 4);
             Card28.Margin = new Padding(3, 4, 3, 4);
             Card28.Name = "Card28";
@@ -163,7 +163,7 @@ namespace AnimeYuGiOhCardMaker
             // Card27
             // 
             Card27.BackColor = Color.White;
-            Card27.Image = (Image)My.Resources.Resources.Pendulum_Synchro_preview;
+            Card27.Image = My.Resources.Resources.Pendulum_Synchro_preview;
             Card27.Location = new Point(619, 210);
             Card27.Margin = new Padding(3, 4, 3, 4);
             Card27.Name = "Card27";
@@ -176,7 +176,7 @@ namespace AnimeYuGiOhCardMaker
             // Card26
             // 
             Card26.BackColor = Color.White;
-            Card26.Image = (Image)My.Resources.Resources.Pendulum_Fusion_preview;
+            Card26.Image = My.Resources.Resources.Pendulum_Fusion_preview;
             Card26.Location = new Point(619, 107);
             Card26.Margin = new Padding(3, 4, 3, 4);
             Card26.Name = "Card26";
@@ -189,7 +189,7 @@ namespace AnimeYuGiOhCardMaker
             // Card25
             // 
             Card25.BackColor = Color.White;
-            Card25.Image = (Image)My.Resources.Resources.Pendulum_Ritual_preview;
+            Card25.Image = My.Resources.Resources.Pendulum_Ritual_preview;
             Card25.Location = new Point(619, 4);
             Card25.Margin = new Padding(3, 4, 3, 4);
             Card25.Name = "Card25";
@@ -202,7 +202,7 @@ namespace AnimeYuGiOhCardMaker
             // Card24
             // 
             Card24.BackColor = Color.White;
-            Card24.Image = (Image)My.Resources.Resources.Normal_Custom;
+            Card24.Image = My.Resources.Resources.Normal_Custom;
             Card24.Location = new Point(542, 210);
             Card24.Margin = new Padding(3, 4, 3, 4);
             Card24.Name = "Card24";
@@ -215,7 +215,7 @@ namespace AnimeYuGiOhCardMaker
             // Card15
             // 
             Card15.BackColor = Color.White;
-            Card15.Image = (Image)My.Resources.Resources.Ritual1_preview;
+            Card15.Image = My.Resources.Resources.Ritual1_preview;
             Card15.Location = new Point(311, 210);
             Card15.Margin = new Padding(3, 4, 3, 4);
             Card15.Name = "Card15";
@@ -228,7 +228,7 @@ namespace AnimeYuGiOhCardMaker
             // Card16
             // 
             Card16.BackColor = Color.White;
-            Card16.Image = (Image)My.Resources.Resources.Fusion1_preview;
+            Card16.Image = My.Resources.Resources.Fusion1_preview;
             Card16.Location = new Point(388, 4);
             Card16.Margin = new Padding(3, 4, 3, 4);
             Card16.Name = "Card16";
@@ -241,7 +241,7 @@ namespace AnimeYuGiOhCardMaker
             // Card23
             // 
             Card23.BackColor = Color.White;
-            Card23.Image = (Image)My.Resources.Resources.Synchro_Dark;
+            Card23.Image = My.Resources.Resources.Synchro_Dark;
             Card23.Location = new Point(542, 107);
             Card23.Margin = new Padding(3, 4, 3, 4);
             Card23.Name = "Card23";
@@ -254,7 +254,7 @@ namespace AnimeYuGiOhCardMaker
             // Card22
             // 
             Card22.BackColor = Color.White;
-            Card22.Image = (Image)My.Resources.Resources.Token2_preview;
+            Card22.Image = My.Resources.Resources.Token2_preview;
             Card22.Location = new Point(542, 4);
             Card22.Margin = new Padding(3, 4, 3, 4);
             Card22.Name = "Card22";
@@ -267,7 +267,7 @@ namespace AnimeYuGiOhCardMaker
             // Card21
             // 
             Card21.BackColor = Color.White;
-            Card21.Image = (Image)My.Resources.Resources.Pendulum_Effect_preview;
+            Card21.Image = My.Resources.Resources.Pendulum_Effect_preview;
             Card21.Location = new Point(465, 210);
             Card21.Margin = new Padding(3, 4, 3, 4);
             Card21.Name = "Card21";
@@ -281,7 +281,7 @@ namespace AnimeYuGiOhCardMaker
             // 
             Card1.BackColor = Color.White;
             Card1.BackgroundImageLayout = ImageLayout.Stretch;
-            Card1.Image = (Image)My.Resources.Resources.Normal_preview;
+            Card1.Image = My.Resources.Resources.Normal_preview;
             Card1.Location = new Point(3, 4);
             Card1.Margin = new Padding(3, 4, 3, 4);
             Card1.Name = "Card1";
@@ -294,7 +294,7 @@ namespace AnimeYuGiOhCardMaker
             // Card4
             // 
             Card4.BackColor = Color.White;
-            Card4.Image = (Image)My.Resources.Resources.Fusion_preview;
+            Card4.Image = My.Resources.Resources.Fusion_preview;
             Card4.Location = new Point(80, 4);
             Card4.Margin = new Padding(3, 4, 3, 4);
             Card4.Name = "Card4";
@@ -307,7 +307,7 @@ namespace AnimeYuGiOhCardMaker
             // Card19
             // 
             Card19.BackColor = Color.White;
-            Card19.Image = (Image)My.Resources.Resources.SoO_preview;
+            Card19.Image = My.Resources.Resources.SoO_preview;
             Card19.Location = new Point(465, 4);
             Card19.Margin = new Padding(3, 4, 3, 4);
             Card19.Name = "Card19";
@@ -320,7 +320,7 @@ namespace AnimeYuGiOhCardMaker
             // Card14
             // 
             Card14.BackColor = Color.White;
-            Card14.Image = (Image)My.Resources.Resources.Orange_Card_preview;
+            Card14.Image = My.Resources.Resources.Orange_Card_preview;
             Card14.Location = new Point(311, 107);
             Card14.Margin = new Padding(3, 4, 3, 4);
             Card14.Name = "Card14";
@@ -333,7 +333,7 @@ namespace AnimeYuGiOhCardMaker
             // Card10
             // 
             Card10.BackColor = Color.White;
-            Card10.Image = (Image)My.Resources.Resources.Spell_preview;
+            Card10.Image = My.Resources.Resources.Spell_preview;
             Card10.Location = new Point(234, 4);
             Card10.Margin = new Padding(3, 4, 3, 4);
             Card10.Name = "Card10";
@@ -346,7 +346,7 @@ namespace AnimeYuGiOhCardMaker
             // Card17
             // 
             Card17.BackColor = Color.White;
-            Card17.Image = (Image)My.Resources.Resources.Token_preview;
+            Card17.Image = My.Resources.Resources.Token_preview;
             Card17.Location = new Point(388, 107);
             Card17.Margin = new Padding(3, 4, 3, 4);
             Card17.Name = "Card17";
@@ -359,7 +359,7 @@ namespace AnimeYuGiOhCardMaker
             // Card13
             // 
             Card13.BackColor = Color.White;
-            Card13.Image = (Image)My.Resources.Resources.Normal_Card_preview;
+            Card13.Image = My.Resources.Resources.Normal_Card_preview;
             Card13.Location = new Point(311, 4);
             Card13.Margin = new Padding(3, 4, 3, 4);
             Card13.Name = "Card13";
@@ -373,7 +373,7 @@ namespace AnimeYuGiOhCardMaker
             // 
             Card2.BackColor = Color.White;
             Card2.BackgroundImageLayout = ImageLayout.Stretch;
-            Card2.Image = (Image)My.Resources.Resources.Effect_preview;
+            Card2.Image = My.Resources.Resources.Effect_preview;
             Card2.Location = new Point(3, 107);
             Card2.Margin = new Padding(3, 4, 3, 4);
             Card2.Name = "Card2";
@@ -386,7 +386,7 @@ namespace AnimeYuGiOhCardMaker
             // Card6
             // 
             Card6.BackColor = Color.White;
-            Card6.Image = (Image)My.Resources.Resources.XYZ_preview;
+            Card6.Image = My.Resources.Resources.XYZ_preview;
             Card6.Location = new Point(80, 210);
             Card6.Margin = new Padding(3, 4, 3, 4);
             Card6.Name = "Card6";
@@ -399,7 +399,7 @@ namespace AnimeYuGiOhCardMaker
             // Card20
             // 
             Card20.BackColor = Color.White;
-            Card20.Image = (Image)My.Resources.Resources.Pendulum_Normal_preview;
+            Card20.Image = My.Resources.Resources.Pendulum_Normal_preview;
             Card20.Location = new Point(465, 107);
             Card20.Margin = new Padding(3, 4, 3, 4);
             Card20.Name = "Card20";
@@ -412,7 +412,7 @@ namespace AnimeYuGiOhCardMaker
             // Card12
             // 
             Card12.BackColor = Color.White;
-            Card12.Image = (Image)My.Resources.Resources.Legendary_preview;
+            Card12.Image = My.Resources.Resources.Legendary_preview;
             Card12.Location = new Point(234, 210);
             Card12.Margin = new Padding(3, 4, 3, 4);
             Card12.Name = "Card12";
@@ -425,7 +425,7 @@ namespace AnimeYuGiOhCardMaker
             // Card11
             // 
             Card11.BackColor = Color.White;
-            Card11.Image = (Image)My.Resources.Resources.Trap_preview;
+            Card11.Image = My.Resources.Resources.Trap_preview;
             Card11.Location = new Point(234, 107);
             Card11.Margin = new Padding(3, 4, 3, 4);
             Card11.Name = "Card11";
@@ -438,7 +438,7 @@ namespace AnimeYuGiOhCardMaker
             // Card5
             // 
             Card5.BackColor = Color.White;
-            Card5.Image = (Image)My.Resources.Resources.Synchro_preview;
+            Card5.Image = My.Resources.Resources.Synchro_preview;
             Card5.Location = new Point(80, 107);
             Card5.Margin = new Padding(3, 4, 3, 4);
             Card5.Name = "Card5";
@@ -451,7 +451,7 @@ namespace AnimeYuGiOhCardMaker
             // Card9
             // 
             Card9.BackColor = Color.White;
-            Card9.Image = (Image)My.Resources.Resources.Slifer_preview;
+            Card9.Image = My.Resources.Resources.Slifer_preview;
             Card9.Location = new Point(157, 210);
             Card9.Margin = new Padding(3, 4, 3, 4);
             Card9.Name = "Card9";
@@ -464,7 +464,7 @@ namespace AnimeYuGiOhCardMaker
             // Card3
             // 
             Card3.BackColor = Color.White;
-            Card3.Image = (Image)My.Resources.Resources.Ritual_preview;
+            Card3.Image = My.Resources.Resources.Ritual_preview;
             Card3.Location = new Point(3, 210);
             Card3.Margin = new Padding(3, 4, 3, 4);
             Card3.Name = "Card3";
@@ -477,7 +477,7 @@ namespace AnimeYuGiOhCardMaker
             // Card7
             // 
             Card7.BackColor = Color.White;
-            Card7.Image = (Image)My.Resources.Resources.Ra_preview;
+            Card7.Image = My.Resources.Resources.Ra_preview;
             Card7.Location = new Point(157, 4);
             Card7.Margin = new Padding(3, 4, 3, 4);
             Card7.Name = "Card7";
@@ -490,7 +490,7 @@ namespace AnimeYuGiOhCardMaker
             // Card18
             // 
             Card18.BackColor = Color.White;
-            Card18.Image = (Image)My.Resources.Resources.RaEH;
+            Card18.Image = My.Resources.Resources.RaEH;
             Card18.Location = new Point(388, 210);
             Card18.Margin = new Padding(3, 4, 3, 4);
             Card18.Name = "Card18";
@@ -503,7 +503,7 @@ namespace AnimeYuGiOhCardMaker
             // Card8
             // 
             Card8.BackColor = Color.White;
-            Card8.Image = (Image)My.Resources.Resources.Obelisk_preview;
+            Card8.Image = My.Resources.Resources.Obelisk_preview;
             Card8.Location = new Point(157, 107);
             Card8.Margin = new Padding(3, 4, 3, 4);
             Card8.Name = "Card8";

@@ -113,15 +113,15 @@ namespace AnimeYuGiOhCardMaker
         }
         private void Btn_Close_MouseEnter(object sender, EventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Highlight_Close;
+            Btn_Close.Image = My.Resources.Resources.Highlight_Close;
         }
         private void Btn_Close_MouseLeave(object sender, EventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Btn_Close;
+            Btn_Close.Image = My.Resources.Resources.Btn_Close;
         }
         private void Btn_Close_MouseDown(object sender, MouseEventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Pressed_Close;
+            Btn_Close.Image = My.Resources.Resources.Pressed_Close;
         }
         private void Btn_Close_MouseClick(object sender, MouseEventArgs e)
         {
@@ -129,11 +129,11 @@ namespace AnimeYuGiOhCardMaker
         }
         private void Btn_Minimise_MouseEnter(object sender, EventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Highlight_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Highlight_Minimise;
         }
         private void Btn_Minimise_MouseLeave(object sender, EventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Btn_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Btn_Minimise;
         }
         private void OptnDarkMode_CheckedChanged(object sender, EventArgs e)
         {
@@ -180,7 +180,7 @@ namespace AnimeYuGiOhCardMaker
 
         private void Btn_Minimise_MouseDown(object sender, MouseEventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Press_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Press_Minimise;
         }
         private void Btn_Minimise_MouseClick(object sender, MouseEventArgs e)
         {
