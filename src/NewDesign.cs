@@ -1,4 +1,3 @@
-using AnimeYuGiOhCardMaker.Properties;
 using System;
 using System.Diagnostics;
 using System.Drawing;

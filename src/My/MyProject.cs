@@ -188,8 +188,3 @@ namespace AnimeYuGiOhCardMaker.My
         public string Testy5 { get { return (string)this["Testy5"]; } }
     }
 }
-
-namespace AnimeYuGiOhCardMaker.Properties
-{
-    // NewDesign.cs imports this namespace; its settings are My.Settings above.
-}
