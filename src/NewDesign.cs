@@ -14,14 +14,6 @@ namespace AnimeYuGiOhCardMaker
 {
     public partial class NewDesign : Form
     {
-        /// <summary>
-        /// Static, so these three collections are shared by every design window for the whole
-        /// process, unlike the per-window fntCol.
-        /// </summary>
-        private static readonly PrivateFontCollection _pfc0 = new PrivateFontCollection();
-        private static readonly PrivateFontCollection _pfc1 = new PrivateFontCollection();
-        private static readonly PrivateFontCollection _pfc2 = new PrivateFontCollection();
-
         internal virtual PictureBox DEFI
         {
             get
