@@ -64,7 +64,6 @@ namespace AnimeYuGiOhCardMaker
         private void NoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CardImage.BackgroundImageLayout = ImageLayout.None;
-            CardImage.BackgroundImageLayout = ImageLayout.None;
             ItemNone.Checked = true;
             ItemTile.Checked = false;
             ItemCenter.Checked = false;
