@@ -64,7 +64,6 @@ namespace AnimeYuGiOhCardMaker
         private void NoneToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CardImage.BackgroundImageLayout = ImageLayout.None;
-            CardImage.BackgroundImageLayout = ImageLayout.None;
             ItemNone.Checked = true;
             ItemTile.Checked = false;
             ItemCenter.Checked = false;
@@ -113,15 +112,15 @@ namespace AnimeYuGiOhCardMaker
         }
         private void Btn_Close_MouseEnter(object sender, EventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Highlight_Close;
+            Btn_Close.Image = My.Resources.Resources.Highlight_Close;
         }
         private void Btn_Close_MouseLeave(object sender, EventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Btn_Close;
+            Btn_Close.Image = My.Resources.Resources.Btn_Close;
         }
         private void Btn_Close_MouseDown(object sender, MouseEventArgs e)
         {
-            Btn_Close.Image = (Image)My.Resources.Resources.Pressed_Close;
+            Btn_Close.Image = My.Resources.Resources.Pressed_Close;
         }
         private void Btn_Close_MouseClick(object sender, MouseEventArgs e)
         {
@@ -129,13 +128,13 @@ namespace AnimeYuGiOhCardMaker
         }
         private void Btn_Minimise_MouseEnter(object sender, EventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Highlight_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Highlight_Minimise;
         }
         private void Btn_Minimise_MouseLeave(object sender, EventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Btn_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Btn_Minimise;
         }
-        private void CheckBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void OptnDarkMode_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox checkbox = OptnDarkMode;
             bool state = checkbox.Checked;
@@ -180,7 +179,7 @@ namespace AnimeYuGiOhCardMaker
 
         private void Btn_Minimise_MouseDown(object sender, MouseEventArgs e)
         {
-            Btn_Minimise.Image = (Image)My.Resources.Resources.Press_Minimise;
+            Btn_Minimise.Image = My.Resources.Resources.Press_Minimise;
         }
         private void Btn_Minimise_MouseClick(object sender, MouseEventArgs e)
         {
