@@ -16,16 +16,16 @@ namespace AnimeYuGiOhCardMaker {
         /// </summary>
         private static string path;
         /// <summary>
-        /// w == 1 reads the file chosen in the open dialog. w == 2 appends "$temp.aygo" straight
-        /// onto GalleryLocation with no separator. Any other value reloads the last path.
+        /// source == 1 reads the file chosen in the open dialog. source == 2 appends "$temp.aygo"
+        /// straight onto GalleryLocation with no separator. Any other value reloads the last path.
         /// </summary>
-        public static void LoadCard(int w)
+        public static void LoadCard(int source)
         {
-            if (w == 1)
+            if (source == 1)
             {
                 path = My.MyProject.Forms.NewDesign.OpenFileDialog1.FileName;
             }
-            else if (w == 2)
+            else if (source == 2)
             {
                 path = My.MySettingsProperty.Settings.GalleryLocation + "$temp.aygo";
             }
@@ -165,12 +165,13 @@ namespace AnimeYuGiOhCardMaker {
         }
 
         /// <summary>
-        /// w == 1 takes the save-dialog name and appends ".aygo" unless the name already contains
-        /// it anywhere. For example, "card" becomes "card.aygo", and "a.aygo.bak" is kept as is.
+        /// source == 1 takes the save-dialog name and appends ".aygo" unless the name already
+        /// contains it anywhere. For example, "card" becomes "card.aygo", and "a.aygo.bak" is kept
+        /// as is.
         /// </summary>
-        public static void SaveCard(int w)
+        public static void SaveCard(int source)
         {
-            if (w == 1)
+            if (source == 1)
             {
                 if (My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName.Contains(".aygo"))
                 {
@@ -196,8 +197,8 @@ namespace AnimeYuGiOhCardMaker {
                 fs.Dispose();
                 fs.Close();
                 // Companion images are named SaveLoc plus a suffix. They always go to the save
-                // dialog's folder, even when w isn't 1. GDI+ takes no backslash paths on Mono,
-                // hence Path.Combine.
+                // dialog's folder, even when source isn't 1. GDI+ takes no backslash paths on
+                // Mono, hence Path.Combine.
                 if (My.MySettingsProperty.Settings.CustomAttr)
                 {
                     My.MyProject.Forms.NewDesign.AttributeLayer.Image.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_attribute.png"));
@@ -206,11 +207,11 @@ namespace AnimeYuGiOhCardMaker {
                 {
                     My.MyProject.Forms.NewDesign.CardImage.BackgroundImage.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_cardimage.png"));
                 }
-                // The layout image is written only for w == 1, although Custom_Card is stored as
-                // True either way.
+                // The layout image is written only for source == 1, although Custom_Card is stored
+                // as True either way.
                 if (My.MySettingsProperty.Settings.CustomCard == true)
                 {
-                    if (w == 1)
+                    if (source == 1)
                     {
                         My.MyProject.Forms.NewDesign.Template.Image.Save(Path.Combine(Path.GetDirectoryName(My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName), My.MySettingsProperty.Settings.SaveLoc + "_layout.png"));
                     }
