@@ -175,11 +175,11 @@ namespace AnimeYuGiOhCardMaker {
             {
                 if (My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName.Contains(".aygo"))
                 {
-                    path = My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName.ToString();
+                    path = My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName;
                 }
                 else
                 {
-                    path = My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName.ToString() + ".aygo";
+                    path = My.MyProject.Forms.NewDesign.SaveFileDialog1.FileName + ".aygo";
                 }
             }
             try
