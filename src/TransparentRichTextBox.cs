@@ -45,11 +45,11 @@ namespace AnimeYuGiOhCardMaker
                 // exist. The getter runs every time the window handle is created.
                 IntPtr library = IntPtr.Zero;
                 try { library = LoadLibrary("msftedit.dll"); } catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { }
-                if (library != (IntPtr)0)
+                if (library != IntPtr.Zero)
                 {
                     // 32 (0x20) is the Win32 WS_EX_TRANSPARENT extended style. It is added with a
                     // bitwise OR so the existing extended styles are kept.
-                    createParams.ExStyle = (int)((uint)createParams.ExStyle | 32U);
+                    createParams.ExStyle = createParams.ExStyle | 32;
                     createParams.ClassName = "RICHEDIT50W";
                 }
 
