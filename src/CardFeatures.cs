@@ -732,20 +732,20 @@ namespace AnimeYuGiOhCardMaker
         }
 
         /// <summary>
-        /// Applies or removes the link layout. When b is true, it sets the link font, centres
-        /// AttributeLayer, moves DEFText and shows the markers. When b is false, it restores the
+        /// Applies or removes the link layout. When link is true, it sets the link font, centres
+        /// AttributeLayer, moves DEFText and shows the markers. When link is false, it restores the
         /// default font and home positions and hides the markers. Each branch acts only when
         /// DEFText's current font family differs from the target, so repeated calls with the same
         /// argument leave the layout untouched.
         /// </summary>
-        public static void Prep_LINK(bool b)
+        public static void Prep_LINK(bool link)
         {
             bool flag = true;
             // Fonts must be loaded before the Families[0] lookups below. If a font file is
             // missing, that collection stays empty and Families[0] throws
             // IndexOutOfRangeException.
             InitialiseFonts();
-            if (b)
+            if (link)
             {
                 // The font family doubles as the marker for which layout is active. Once DEFText
                 // carries the _pfc2 family, this block is skipped.
