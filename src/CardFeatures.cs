@@ -740,7 +740,6 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         public static void Prep_LINK(bool link)
         {
-            bool flag = true;
             // Fonts must be loaded before the Families[0] lookups below. If a font file is
             // missing, that collection stays empty and Families[0] throws
             // IndexOutOfRangeException.
@@ -749,7 +748,7 @@ namespace AnimeYuGiOhCardMaker
             {
                 // The font family doubles as the marker for which layout is active. Once DEFText
                 // carries the _pfc2 family, this block is skipped.
-                if (flag == true & My.MyProject.Forms.NewDesign.DEFText.Font.Name != _pfc2.Families[0].Name)
+                if (My.MyProject.Forms.NewDesign.DEFText.Font.Name != _pfc2.Families[0].Name)
                 {
                     // Centres AttributeLayer on the template and keeps its Y. For example, a
                     // template 400 wide and a layer 50 wide give 200 - (25 + 1) = 174. With a
