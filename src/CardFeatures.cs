@@ -819,7 +819,6 @@ namespace AnimeYuGiOhCardMaker
                 // This records the error in VB's Err object and clears it straight away, so
                 // callers receive nothing.
                 ProjectData.SetProjectError(ex);
-                Exception error = ex;
                 ProjectData.ClearProjectError();
             }
             
