@@ -133,28 +133,28 @@ namespace AnimeYuGiOhCardMaker
 		/// Changes only visibility and LinkGroup.Enabled. Images set by SetLink stay as they are,
 		/// so showing the markers again brings back the earlier on/off pattern.
 		/// </summary>
-		private static void Initiate(bool b)
+		private static void Initiate(bool visible)
 		{
-			My.MyProject.Forms.NewDesign.Link_UL.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_U.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_UR.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_R.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_BR.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_B.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_BL.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_L.Visible = b;
+			My.MyProject.Forms.NewDesign.Link_UL.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_U.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_UR.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_R.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_BR.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_B.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_BL.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_L.Visible = visible;
 
-			My.MyProject.Forms.NewDesign.Link_UL_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_U_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_UR_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_R_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_BR_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_B_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_BL_Backdrop.Visible = b;
-			My.MyProject.Forms.NewDesign.Link_L_Backdrop.Visible = b;
+			My.MyProject.Forms.NewDesign.Link_UL_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_U_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_UR_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_R_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_BR_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_B_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_BL_Backdrop.Visible = visible;
+			My.MyProject.Forms.NewDesign.Link_L_Backdrop.Visible = visible;
 
 			// Ties LinkGroup's enabled state to the markers being shown.
-			My.MyProject.Forms.NewDesign.LinkGroup.Enabled = b;
+			My.MyProject.Forms.NewDesign.LinkGroup.Enabled = visible;
 		}
 	}
 
