@@ -18,12 +18,12 @@ namespace AnimeYuGiOhCardMaker
         /// DEFText. Prep_LINK(false) returns DEFText to this point, and the link layout places it
         /// two pixels below.
         /// </summary>
-        private static readonly Point defLoc = new Point((Size)My.MyProject.Forms.NewDesign.DEFText.Location);
+        private static readonly Point defLoc = My.MyProject.Forms.NewDesign.DEFText.Location;
         /// <summary>
         /// This is the home position of AttributeLayer, taken at the same moment. The link layout
         /// centres the layer horizontally, and leaving link mode snaps it back here.
         /// </summary>
-        private static readonly Point attrLoc = new Point((Size)My.MyProject.Forms.NewDesign.AttributeLayer.Location);
+        private static readonly Point attrLoc = My.MyProject.Forms.NewDesign.AttributeLayer.Location;
 
         /// <summary>
         /// Each collection keeps its loaded font family for the life of the process. Only
