@@ -18,12 +18,12 @@ namespace AnimeYuGiOhCardMaker
         /// DEFText. Prep_LINK(false) returns DEFText to this point, and the link layout places it
         /// two pixels below.
         /// </summary>
-        private static readonly Point defLoc = new Point((Size)My.MyProject.Forms.NewDesign.DEFText.Location);
+        private static readonly Point defLoc = My.MyProject.Forms.NewDesign.DEFText.Location;
         /// <summary>
         /// This is the home position of AttributeLayer, taken at the same moment. The link layout
         /// centres the layer horizontally, and leaving link mode snaps it back here.
         /// </summary>
-        private static readonly Point attrLoc = new Point((Size)My.MyProject.Forms.NewDesign.AttributeLayer.Location);
+        private static readonly Point attrLoc = My.MyProject.Forms.NewDesign.AttributeLayer.Location;
 
         /// <summary>
         /// Each collection keeps its loaded font family for the life of the process. Only
@@ -732,24 +732,23 @@ namespace AnimeYuGiOhCardMaker
         }
 
         /// <summary>
-        /// Applies or removes the link layout. When b is true, it sets the link font, centres
-        /// AttributeLayer, moves DEFText and shows the markers. When b is false, it restores the
+        /// Applies or removes the link layout. When link is true, it sets the link font, centres
+        /// AttributeLayer, moves DEFText and shows the markers. When link is false, it restores the
         /// default font and home positions and hides the markers. Each branch acts only when
         /// DEFText's current font family differs from the target, so repeated calls with the same
         /// argument leave the layout untouched.
         /// </summary>
-        public static void Prep_LINK(bool b)
+        public static void Prep_LINK(bool link)
         {
-            bool flag = true;
             // Fonts must be loaded before the Families[0] lookups below. If a font file is
             // missing, that collection stays empty and Families[0] throws
             // IndexOutOfRangeException.
             InitialiseFonts();
-            if (b)
+            if (link)
             {
                 // The font family doubles as the marker for which layout is active. Once DEFText
                 // carries the _pfc2 family, this block is skipped.
-                if (flag == true & My.MyProject.Forms.NewDesign.DEFText.Font.Name != _pfc2.Families[0].Name)
+                if (My.MyProject.Forms.NewDesign.DEFText.Font.Name != _pfc2.Families[0].Name)
                 {
                     // Centres AttributeLayer on the template and keeps its Y. For example, a
                     // template 400 wide and a layer 50 wide give 200 - (25 + 1) = 174. With a
@@ -820,7 +819,6 @@ namespace AnimeYuGiOhCardMaker
                 // This records the error in VB's Err object and clears it straight away, so
                 // callers receive nothing.
                 ProjectData.SetProjectError(ex);
-                Exception error = ex;
                 ProjectData.ClearProjectError();
             }
             
