@@ -16,8 +16,8 @@ namespace AnimeYuGiOhCardMaker
         {
             try
             {
-                string sName = PublicFunctions.GetSettingItem(dirPath + @"\CaseFiles.aygo", name);
-                if (string.IsNullOrEmpty(sName))
+                string kind = PublicFunctions.GetSettingItem(dirPath + @"\CaseFiles.aygo", name);
+                if (string.IsNullOrEmpty(kind))
                 {
                     // A missing or empty entry returns -2, so callers can tell it apart from an
                     // invalid value, which returns -1.
@@ -25,9 +25,9 @@ namespace AnimeYuGiOhCardMaker
                 }
 
                 // Non-numeric text throws here and ends in -1, as does any value at or below -1.
-                if (Conversions.ToDouble(sName) > -1d)
+                if (Conversions.ToDouble(kind) > -1d)
                 {
-                    return Conversions.ToInteger(sName);
+                    return Conversions.ToInteger(kind);
                 }
 
                 return -1;
