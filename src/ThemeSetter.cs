@@ -6,21 +6,21 @@ namespace AnimeYuGiOhCardMaker
 {
     internal static class ThemeSetter
     {
-        private static Color D { get; set; } = Color.DarkGray;
+        private static Color DarkBackColor { get; set; } = Color.DarkGray;
 
-        private static Color L { get; set; } = Color.Transparent;
+        private static Color LightBackColor { get; set; } = Color.Transparent;
 
         internal static void LoadTheme(ref bool darkMode)
         {
             if (darkMode)
             {
-                MyProject.Forms.NewDesign.BackColor = D;
-                MyProject.Forms.NewDesign.TabControl1.BackColor = D;
+                MyProject.Forms.NewDesign.BackColor = DarkBackColor;
+                MyProject.Forms.NewDesign.TabControl1.BackColor = DarkBackColor;
                 foreach (var item in MyProject.Forms.NewDesign.Controls)
                 {
                     if (item is TextBox | item is Button)
                     {
-                        ((Control)item).BackColor = D;
+                        ((Control)item).BackColor = DarkBackColor;
                         ((Control)item).ForeColor = Color.White;
                     }
                 }
@@ -28,7 +28,7 @@ namespace AnimeYuGiOhCardMaker
                 {
                     if (item is TextBox | item is Button)
                     {
-                        ((Control)item).BackColor = D;
+                        ((Control)item).BackColor = DarkBackColor;
                         ((Control)item).ForeColor = Color.White;
                     }
                 }
@@ -42,7 +42,7 @@ namespace AnimeYuGiOhCardMaker
                     if (item is TextBox | item is Button)
                     {
                         // A text box takes no transparent background.
-                        ((Control)item).BackColor = item is TextBox ? SystemColors.Window : L;
+                        ((Control)item).BackColor = item is TextBox ? SystemColors.Window : LightBackColor;
                         ((Control)item).ForeColor = Color.Black;
                     }
                 }
