@@ -38,10 +38,10 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         public static void LoadTheme([Optional, DefaultParameterValue(false)] ref bool darkTheme)
         {
-            string CurrentMode = File.ReadAllText(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\Theme.aygo");
+            string themeId = File.ReadAllText(MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments + @"\AYGO\Configs\Theme.aygo");
             // Ids are compared as strings, not parsed as numbers. The file must hold the digits
             // exactly as SaveTheme writes them with int.ToString.
-            switch (CurrentMode ?? "")
+            switch (themeId ?? "")
             {
                 case "0":
                     {
