@@ -49,11 +49,11 @@ namespace AnimeYuGiOhCardMaker
                         // light and dark variants, so the saved id does not record darkness.
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Default;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Default;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Default;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Default;
                         }
 
                         // tID must match the case that was applied, because GetColour at the end
@@ -66,11 +66,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Turquoise;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Turquoise;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Turquoise;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Turquoise;
                         }
 
                         MyProject.Forms.NewDesign.tID = 1;
@@ -81,11 +81,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Green_Sea;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Green_Sea;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Green_Sea;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Green_Sea;
                         }
 
                         MyProject.Forms.NewDesign.tID = 2;
@@ -96,11 +96,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Emerald;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Emerald;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Emerald;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Emerald;
                         }
 
                         MyProject.Forms.NewDesign.tID = 3;
@@ -111,11 +111,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Nephritis__Green_;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Nephritis__Green_;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Nephritis_Green;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Nephritis_Green;
                         }
 
                         MyProject.Forms.NewDesign.tID = 4;
@@ -126,11 +126,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Peter_River__Blue_;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Peter_River__Blue_;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Peter_River_Blue;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Peter_River_Blue;
                         }
 
                         MyProject.Forms.NewDesign.tID = 5;
@@ -141,11 +141,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Belize_Hole__Blue_;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Belize_Hole__Blue_;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Belize_Hole_Blue;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Belize_Hole_Blue;
                         }
 
                         MyProject.Forms.NewDesign.tID = 6;
@@ -156,11 +156,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Amethyst;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Amethyst;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Amethyst;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Amethyst;
                         }
 
                         MyProject.Forms.NewDesign.tID = 7;
@@ -171,11 +171,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Wisteria__Purple_;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Wisteria__Purple_;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Wisteria_Purple;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Wisteria_Purple;
                         }
 
                         MyProject.Forms.NewDesign.tID = 8;
@@ -186,11 +186,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Wet_Asphalt;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Wet_Asphalt;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Wet_Asphalt;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Wet_Asphalt;
                         }
 
                         MyProject.Forms.NewDesign.tID = 9;
@@ -201,11 +201,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Midnight_Blue;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Midnight_Blue;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Midnight_Blue;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Midnight_Blue;
                         }
 
                         MyProject.Forms.NewDesign.tID = 10;
@@ -216,11 +216,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Sun_Flower;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Sun_Flower;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Sun_Flower;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Sun_Flower;
                         }
 
                         MyProject.Forms.NewDesign.tID = 11;
@@ -231,11 +231,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Orange;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Orange;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Orange;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Orange;
                         }
 
                         MyProject.Forms.NewDesign.tID = 12;
@@ -246,11 +246,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Carrot;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Carrot;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Carrot;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Carrot;
                         }
 
                         MyProject.Forms.NewDesign.tID = 13;
@@ -261,11 +261,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Pumpkin;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Pumpkin;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Pumpkin;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Pumpkin;
                         }
 
                         MyProject.Forms.NewDesign.tID = 14;
@@ -276,11 +276,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Auzarin__Red_;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Auzarin__Red_;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Auzarin_Red;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Auzarin_Red;
                         }
 
                         MyProject.Forms.NewDesign.tID = 15;
@@ -291,11 +291,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Pomegranate;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Pomegranate;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Pomegranate;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Pomegranate;
                         }
 
                         MyProject.Forms.NewDesign.tID = 16;
@@ -306,11 +306,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Clouds;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Clouds;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Clouds;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Clouds;
                         }
 
                         MyProject.Forms.NewDesign.tID = 17;
@@ -321,11 +321,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Silver;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Silver;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Silver;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Silver;
                         }
 
                         MyProject.Forms.NewDesign.tID = 18;
@@ -336,11 +336,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Concrete;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Concrete;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Concrete;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Concrete;
                         }
 
                         MyProject.Forms.NewDesign.tID = 19;
@@ -351,11 +351,11 @@ namespace AnimeYuGiOhCardMaker
                     {
                         if (darkTheme == true)
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources.Dark_Asbestos;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources.Dark_Asbestos;
                         }
                         else
                         {
-                            MyProject.Forms.NewDesign.BackgroundImage = (Image)Resources._Asbestos;
+                            MyProject.Forms.NewDesign.BackgroundImage = Resources._Asbestos;
                         }
 
                         MyProject.Forms.NewDesign.tID = 20;
