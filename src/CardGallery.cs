@@ -73,7 +73,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -92,7 +91,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -108,7 +106,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 Interaction.MsgBox("Select an image first!", MsgBoxStyle.Exclamation);
                 ProjectData.ClearProjectError();
             }
@@ -126,7 +123,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -141,7 +137,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -165,8 +160,7 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
-                Interaction.MsgBox(exA.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
         }
