@@ -85,8 +85,7 @@ namespace AnimeYuGiOhCardMaker
                 // Moving the selection raises this twice, first with nothing selected: that throws
                 // here and is ignored, so the preview is loaded once (Mono's PictureBox loads
                 // nothing when its location is set again while it loads).
-                string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.SelectedItems[0].Text);
-                PictureBox1.ImageLocation = path;
+                PictureBox1.ImageLocation = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.SelectedItems[0].Text);
             }
             catch (Exception ex)
             {
