@@ -138,7 +138,7 @@ namespace AnimeYuGiOhCardMaker
             // This writes the full image, not the 400 by 580 stretched view. An existing Card
             // Back.png in the folder is replaced. If the folder is missing or unwritable, Save
             // throws and no message is shown.
-            Template.Image.Save(System.IO.Path.Combine(My.MySettingsProperty.Settings.GalleryLocation.ToString(), "Card Back.png"));
+            Template.Image.Save(System.IO.Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, "Card Back.png"));
             Interaction.MsgBox("Card Back has been successfully exported into your Card Library!", Constants.vbInformation, "Success!");
         }
 
