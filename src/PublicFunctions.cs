@@ -11,9 +11,9 @@ namespace AnimeYuGiOhCardMaker
 {
     internal static class PublicFunctions
     {
-        // ''' <summary>
-        // ''' Returns the string part of the setting StreamReader is reading
-        // ''' </summary>
+        /// <summary>
+        /// Returns the string part of the setting StreamReader is reading
+        /// </summary>
         public static string GetSettingItem(string File, string Identifier)
         {
             StreamReader reader = new StreamReader(File);
