@@ -376,24 +376,24 @@ namespace AnimeYuGiOhCardMaker
         /// </summary>
         private static System.Drawing.Color GetColour(ref int themeID)
         {
-            System.Drawing.Color DaColour;
+            System.Drawing.Color colour;
             switch (themeID)
             {
                 case 9:
                 case 10:
                     {
-                        DaColour = System.Drawing.Color.White;
+                        colour = System.Drawing.Color.White;
                         break;
                     }
 
                 default:
                     {
-                        DaColour = System.Drawing.Color.Black;
+                        colour = System.Drawing.Color.Black;
                         break;
                     }
             }
 
-            return DaColour;
+            return colour;
         }
     }
 }
