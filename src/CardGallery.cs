@@ -73,7 +73,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -86,13 +85,11 @@ namespace AnimeYuGiOhCardMaker
                 // Moving the selection raises this twice, first with nothing selected: that throws
                 // here and is ignored, so the preview is loaded once (Mono's PictureBox loads
                 // nothing when its location is set again while it loads).
-                string path = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.SelectedItems[0].Text);
-                PictureBox1.ImageLocation = path;
+                PictureBox1.ImageLocation = Path.Combine(My.MySettingsProperty.Settings.GalleryLocation, ListView1.SelectedItems[0].Text);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -108,7 +105,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 Interaction.MsgBox("Select an image first!", MsgBoxStyle.Exclamation);
                 ProjectData.ClearProjectError();
             }
@@ -126,7 +122,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -141,7 +136,6 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -165,8 +159,7 @@ namespace AnimeYuGiOhCardMaker
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exA = ex;
-                Interaction.MsgBox(exA.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
         }
