@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace AnimeYuGiOhCardMaker
 {
@@ -145,7 +144,7 @@ namespace AnimeYuGiOhCardMaker
                 {
                     SearchCards form = new SearchCards();
                     WriteLine("Creating card: " + card);
-                    if (Conversions.ToBoolean(form.BatchMode(card, "PNG")))
+                    if (form.BatchMode(card, "PNG"))
                     {
                         WriteLine("Complete.");
                         System.Windows.Forms.Application.DoEvents();
