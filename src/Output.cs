@@ -35,7 +35,7 @@ namespace AnimeYuGiOhCardMaker
                 return;
             }
 
-            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", (System.Net.ICredentials)null, false, 30000, true);
+            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", null, false, 30000, true);
 
             if (!System.IO.File.Exists(dirPath + "\\batchoptions.txt"))
             {
