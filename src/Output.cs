@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace AnimeYuGiOhCardMaker
 {
@@ -36,7 +35,7 @@ namespace AnimeYuGiOhCardMaker
                 return;
             }
 
-            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", (System.Net.ICredentials)null, false, 30000, true);
+            My.MyProject.Computer.Network.DownloadFile(Urls.CaseFileLocation, dirPath + "\\CaseFiles.aygo", null, false, 30000, true);
 
             if (!System.IO.File.Exists(dirPath + "\\batchoptions.txt"))
             {
@@ -145,7 +144,7 @@ namespace AnimeYuGiOhCardMaker
                 {
                     SearchCards form = new SearchCards();
                     WriteLine("Creating card: " + card);
-                    if (Conversions.ToBoolean(form.BatchMode(card, "PNG")))
+                    if (form.BatchMode(card, "PNG"))
                     {
                         WriteLine("Complete.");
                         System.Windows.Forms.Application.DoEvents();
