@@ -150,7 +150,7 @@ namespace AnimeYuGiOhCardMaker
             {
                 webClient.Credentials = new NetworkCredential("FTP_USER", My.MySettingsProperty.Settings.Testy2);
                 if (Create == true)
-                    webClient.UploadStringAsync(new Uri("ftp://files.000webhost.com/AYGO/clientlist.dat"), webClient.DownloadString("ftp://files.000webhost.com/AYGO/clientlist.dat") + My.MySettingsProperty.Settings.Username + "\r\n");
+                    webClient.UploadString(new Uri("ftp://files.000webhost.com/AYGO/clientlist.dat"), webClient.DownloadString("ftp://files.000webhost.com/AYGO/clientlist.dat") + My.MySettingsProperty.Settings.Username + "\r\n");
                 else
                 {
                     string temp = webClient.DownloadString("ftp://files.000webhost.com/AYGO/clientlist.dat");
@@ -160,7 +160,7 @@ namespace AnimeYuGiOhCardMaker
                         if (line != My.MySettingsProperty.Settings.Username & line != "")
                             templine += line + "\r\n";
                     }
-                    webClient.UploadStringAsync(new Uri("ftp://files.000webhost.com/AYGO/clientlist.dat"), templine);
+                    webClient.UploadString(new Uri("ftp://files.000webhost.com/AYGO/clientlist.dat"), templine);
                 }
             }
             catch (WebException ex)

@@ -22,7 +22,7 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.True(Accounts.HasPassword(email, "secret1"));
             Assert.True(Accounts.Saved(email, "secret1"));
             Assert.True(Directory.Exists(Path.Combine(Accounts.Ftp, user)));
-            Assert.True(Accounts.Listed(user, true));
+            Assert.True(Accounts.Listed(user));
 
             // A file uploaded to a path of the user's folder lands there.
             Directory.CreateDirectory(Path.Combine(Accounts.Ftp, user, "cards"));

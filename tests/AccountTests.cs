@@ -206,6 +206,8 @@ namespace AnimeYuGiOhCardMaker.Tests
         public void DeletingRemovesTheRowTheFolderTheListLineAndTheCredentials()
         {
             Accounts.Start();
+            var (other, otherEmail) = Accounts.NewUser();
+            Accounts.Register(other, otherEmail, "secret1");
             var (user, email) = Accounts.NewUser();
             Accounts.Register(user, email, "secret1");
             Accounts.SignIn(email, "secret1");
@@ -223,7 +225,8 @@ namespace AnimeYuGiOhCardMaker.Tests
             Assert.Null(Accounts.Row(email));
             Assert.False(File.Exists(Accounts.CredFile));
             Assert.False(Directory.Exists(Path.Combine(Accounts.Ftp, user)));
-            Assert.False(Accounts.Listed(user, false));
+            Assert.False(Accounts.Listed(user));
+            Assert.True(Accounts.Listed(other));
         }
     }
 

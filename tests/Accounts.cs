@@ -165,21 +165,10 @@ namespace AnimeYuGiOhCardMaker.Tests
             }
         }
 
-        /// <summary>Waits until clientlist.dat (written in the background) has the line or not.</summary>
-        public static bool Listed(string user, bool expected)
+        /// <summary>Whether clientlist.dat has the user's line, read once.</summary>
+        public static bool Listed(string user)
         {
-            for (int i = 0; i < 100; i++)
-            {
-                bool listed = File.ReadAllLines(Path.Combine(Ftp, "clientlist.dat")).Contains(user);
-                if (listed == expected)
-                {
-                    return listed;
-                }
-
-                Thread.Sleep(100);
-            }
-
-            return !expected;
+            return File.ReadAllLines(Path.Combine(Ftp, "clientlist.dat")).Contains(user);
         }
 
         /// <summary>Clicks a link label, as the user does.</summary>
