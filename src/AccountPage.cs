@@ -75,19 +75,14 @@ namespace AnimeYuGiOhCardMaker
                                         return;
                                     }
 
-                                    if (input.Length >= 5)
-                                    {
-                                        passwordUpdate.ChangePassword(lblEmail.Text, input);
-                                        return;
-                                    }
-
                                     if (input.Length < 5)
                                     {
                                         Interaction.MsgBox("Passwords needs to have at least 5 characters.", MsgBoxStyle.Exclamation, "Error!");
                                     }
                                     else
                                     {
-                                        Interaction.MsgBox("Invalid password, try again.", MsgBoxStyle.Exclamation, "Error!");
+                                        passwordUpdate.ChangePassword(lblEmail.Text, input);
+                                        return;
                                     }
                                 }
                             }
